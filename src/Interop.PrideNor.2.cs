@@ -1,0 +1,1140 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+
+namespace PrideNor
+{
+	internal sealed partial class _ICxHDAudioFactoryEvents_EventProvider : _ICxHDAudioFactoryEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Cast from the object given to the constructor. Init asks it for the connection point on
+		/// first subscription.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		/// <summary>
+		/// One sink per subscription, in the order added. This is null until Init runs and again
+		/// after the last sink is removed, so it is set and cleared together with
+		/// m_ConnectionPoint.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+
+		/// <summary>
+		/// Null means nothing is subscribed yet, or the last subscription was removed. Each add_
+		/// method tests it to decide whether Init must run.
+		/// </summary>
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Looks up the connection point for this provider's event interface, named by the 16-byte
+		/// GUID, and starts an empty sink list. It runs lazily from the first add_ call, and again
+		/// after a remove_ has dropped the last sink.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint CP = null;
+			Guid g = new Guid(new byte[16]
+			{
+				250,
+				209,
+				26,
+				41,
+				212,
+				124,
+				85,
+				74,
+				134,
+				79,
+				112,
+				155,
+				106,
+				249,
+				139,
+				226
+			});
+			// The interface ID is passed by ref, as IConnectionPointContainer.FindConnectionPoint
+			// declares it.
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
+			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Each handler gets its own sink and its own Advise cookie, even when several handlers are
+		/// added for the same event. Monitor.Enter(this) serializes this method with every other
+		/// add_ and remove_ on this provider.
+		/// </summary>
+		public void add_OnDriverUnload(_ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				// Advise runs before the sink is listed. If it throws, the list stays unchanged,
+				// so remove_ never tries to Unadvise a cookie that was never issued.
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				// Only this event's delegate is set on the sink. Its other delegate fields stay
+				// null, so remove_ for another event skips this sink.
+				s.m_OnDriverUnloadDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Unsubscribes only the first sink whose delegate for this event equals h, which means the
+		/// same target and method. If the list is null or no sink matches, nothing changes.
+		/// </summary>
+		public void remove_OnDriverUnload(_ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				// This is captured before RemoveAt. A value of 1 therefore means the matched sink
+				// was the last one of any event kind.
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDriverUnloadDelegate != null && s.m_OnDriverUnloadDelegate.Equals(h) != false)
+						{
+							// The sink leaves the list before Unadvise. If Unadvise throws, the
+							// list no longer holds that cookie.
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							// With other sinks still listed, the connection point stays open. For
+							// example, if count is 3 and the match is at index 1, the list drops
+							// to 2 and the connection point is kept.
+							if (count > 1)
+							{
+								break;
+							}
+							// The last sink is gone, so the connection point is released and both
+							// fields are nulled. The next add_ then calls Init again.
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						// The scan covers at most count entries and stops after the first match,
+						// so a duplicate handler needs one remove_ call per add_.
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload. It sets only the port-changed delegate on a new
+		/// sink.
+		/// </summary>
+		public void add_OnPortChanged(_ICxHDAudioFactoryEvents_OnPortChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnPortChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload. It matches on the port-changed delegate only.
+		/// </summary>
+		public void remove_OnPortChanged(_ICxHDAudioFactoryEvents_OnPortChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnPortChangedDelegate != null && s.m_OnPortChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the headphone status event.
+		/// </summary>
+		public void add_OnHeadphoneStatusChanged(_ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnHeadphoneStatusChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the headphone status event.
+		/// </summary>
+		public void remove_OnHeadphoneStatusChanged(_ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnHeadphoneStatusChangedDelegate != null && s.m_OnHeadphoneStatusChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the uninstall-close event.
+		/// </summary>
+		public void add_OnUninstallClose(_ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnUninstallCloseDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the uninstall-close event.
+		/// </summary>
+		public void remove_OnUninstallClose(_ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnUninstallCloseDelegate != null && s.m_OnUninstallCloseDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the device-changed event.
+		/// </summary>
+		public void add_OnDeviceChanged(_ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnDeviceChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the device-changed event.
+		/// </summary>
+		public void remove_OnDeviceChanged(_ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDeviceChangedDelegate != null && s.m_OnDeviceChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the power management event.
+		/// </summary>
+		public void add_OnPowerManagementStateChanged(_ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnPowerManagementStateChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the power management event.
+		/// </summary>
+		public void remove_OnPowerManagementStateChanged(_ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnPowerManagementStateChangedDelegate != null && s.m_OnPowerManagementStateChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the session switch event.
+		/// </summary>
+		public void add_OnSessionSwitch(_ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnSessionSwitchDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the session switch event.
+		/// </summary>
+		public void remove_OnSessionSwitch(_ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnSessionSwitchDelegate != null && s.m_OnSessionSwitchDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the mode-changed event.
+		/// </summary>
+		public void add_OnModeChanged(_ICxHDAudioFactoryEvents_OnModeChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnModeChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the mode-changed event.
+		/// </summary>
+		public void remove_OnModeChanged(_ICxHDAudioFactoryEvents_OnModeChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnModeChangedDelegate != null && s.m_OnModeChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the taskbar-created event.
+		/// </summary>
+		public void add_OnTaskbarCreated(_ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnTaskbarCreatedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the taskbar-created event.
+		/// </summary>
+		public void remove_OnTaskbarCreated(_ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnTaskbarCreatedDelegate != null && s.m_OnTaskbarCreatedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The cast fails with InvalidCastException if the object does not implement
+		/// IConnectionPointContainer. No connection point is looked up here.
+		/// </summary>
+		public _ICxHDAudioFactoryEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Runs the finalization logic directly, then suppresses the finalizer so that logic does
+		/// not run a second time.
+		/// </summary>
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+
+	/// <summary>
+	/// ClassInterfaceType.None exposes only the implemented event interface to COM. FHidden keeps
+	/// the type out of type-library browsers.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class _ICxHDAudioEndPointEnumeratorEvents_SinkHelper : _ICxHDAudioEndPointEnumeratorEvents
+	{
+		/// <summary>
+		/// This is null unless the sink was created for the default-device event. The callback then
+		/// does nothing.
+		/// </summary>
+		public _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler m_OnDefaultDeviceChangedDelegate;
+
+		public _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler m_OnDeviceStateChangedDelegate;
+
+		/// <summary>
+		/// This holds the cookie returned by Advise. remove_ passes it to Unadvise to end this one
+		/// subscription.
+		/// </summary>
+		public int m_dwCookie;
+
+		/// <summary>
+		/// Called by the COM source. The null check lets a sink created for the other event ignore
+		/// this one.
+		/// </summary>
+		public void OnDefaultDeviceChanged(string DefaultDeviceId)
+		{
+			if (m_OnDefaultDeviceChangedDelegate != null)
+			{
+				m_OnDefaultDeviceChangedDelegate(DefaultDeviceId);
+			}
+		}
+
+		/// <summary>
+		/// Same rule as OnDefaultDeviceChanged. Only a sink created for device-state changes
+		/// forwards the call.
+		/// </summary>
+		public void OnDeviceStateChanged(string DeviceId, NewEndPointChange DeviceChange)
+		{
+			if (m_OnDeviceStateChangedDelegate != null)
+			{
+				m_OnDeviceStateChangedDelegate(DeviceId, DeviceChange);
+			}
+		}
+
+		internal _ICxHDAudioEndPointEnumeratorEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_OnDefaultDeviceChangedDelegate = null;
+			m_OnDeviceStateChangedDelegate = null;
+		}
+	}
+
+	internal sealed partial class _ICxHDAudioEndPointEnumeratorEvents_EventProvider : _ICxHDAudioEndPointEnumeratorEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Same lazy lookup as the factory provider's Init, with this interface's GUID.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint CP = null;
+			Guid g = new Guid(new byte[16]
+			{
+				12,
+				171,
+				134,
+				224,
+				16,
+				146,
+				159,
+				77,
+				155,
+				243,
+				28,
+				12,
+				81,
+				145,
+				88,
+				131
+			});
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
+			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Same Advise-then-list order as the factory provider. Only the default-device delegate is
+		/// set on the new sink.
+		/// </summary>
+		public void add_OnDefaultDeviceChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnDefaultDeviceChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching sink. When the last one goes, it releases the connection
+		/// point so the next add_ calls Init again.
+		/// </summary>
+		public void remove_OnDefaultDeviceChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDefaultDeviceChangedDelegate != null && s.m_OnDefaultDeviceChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDefaultDeviceChanged, for device-state changes.
+		/// </summary>
+		public void add_OnDeviceStateChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnDeviceStateChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDefaultDeviceChanged, for device-state changes.
+		/// </summary>
+		public void remove_OnDeviceStateChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDeviceStateChangedDelegate != null && s.m_OnDeviceStateChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Stores the container only. The connection point is looked up on the first subscription.
+		/// </summary>
+		public _ICxHDAudioEndPointEnumeratorEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Same finalize-then-suppress order as the factory provider.
+		/// </summary>
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+
+	/// <summary>
+	/// This sink has no delegate fields, only the Advise cookie.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class _ICxHDAudioEffectsEvents_SinkHelper : _ICxHDAudioEffectsEvents
+	{
+		public int m_dwCookie;
+
+		internal _ICxHDAudioEffectsEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+		}
+	}
+
+	internal sealed partial class _ICxHDAudioEffectsEvents_EventProvider : _ICxHDAudioEffectsEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Same lazy lookup as the other providers, with this interface's GUID.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint CP = null;
+			Guid g = new Guid(new byte[16]
+			{
+				198,
+				119,
+				168,
+				62,
+				242,
+				169,
+				117,
+				67,
+				150,
+				164,
+				205,
+				158,
+				72,
+				38,
+				180,
+				221
+			});
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
+			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public _ICxHDAudioEffectsEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+
+	/// <summary>
+	/// This sink has no delegate fields, only the Advise cookie.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _ICxHDAudioAudioINEvents_SinkHelper : _ICxHDAudioAudioINEvents
+	{
+		public int m_dwCookie;
+
+		internal _ICxHDAudioAudioINEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+		}
+	}
+
+	internal sealed partial class _ICxHDAudioAudioINEvents_EventProvider : _ICxHDAudioAudioINEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Same lazy lookup as the other providers, with this interface's GUID.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint CP = null;
+			Guid g = new Guid(new byte[16]
+			{
+				13,
+				252,
+				66,
+				116,
+				83,
+				248,
+				88,
+				79,
+				140,
+				240,
+				243,
+				134,
+				155,
+				233,
+				68,
+				112
+			});
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
+			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public _ICxHDAudioAudioINEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+
+	/// <summary>
+	/// This sink has no delegate fields, only the Advise cookie.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _ICxHDAudioPeakValuesEvents_SinkHelper : _ICxHDAudioPeakValuesEvents
+	{
+		public int m_dwCookie;
+
+		internal _ICxHDAudioPeakValuesEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+		}
+	}
+}

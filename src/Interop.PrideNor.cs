@@ -1,0 +1,670 @@
+namespace PrideNor {
+    /// <summary>
+    /// Hidden from type-library browsing, and ClassInterfaceType.None means no class interface is
+    /// generated, so COM sees this sink only through the event interface it implements.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioChannelEnumeratorEvents_SinkHelper : PrideNor._ICxHDAudioChannelEnumeratorEvents {
+        
+        /// <summary>
+        /// Connection cookie, 0 until it is set. In the connection-point protocol, Unadvise needs
+        /// this value to detach the sink, so each sink keeps its own.
+        /// </summary>
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioChannelEnumeratorEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioChannelEnumeratorEvents_EventProvider : PrideNor._ICxHDAudioChannelEnumeratorEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        /// <summary>
+        /// Created empty in Init and never touched by the constructor, so it is null until Init has
+        /// run.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        /// <summary>
+        /// Set from the Init lookup; until Init runs it is null.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // These sixteen bytes are the event interface id. The Guid(byte[]) constructor reads
+            // the first three groups little-endian, so bytes copied from a registry-style string
+            // without swapping give a different id, and the lookup below would not match.
+            System.Guid iid = new System.Guid(new byte[] { 126, 229, 51, 172, 101, 19, 117, 66, 170, 193, 228, 25, 79, 240, 235, 80 });
+            // The ComTypes declaration of FindConnectionPoint hides the HRESULT. If the container
+            // does not source this interface, a COMException is thrown here rather than a null
+            // connection point being returned.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            // The list is created only after the lookup returns, so if FindConnectionPoint throws,
+            // m_aEventSinkHelpers stays null.
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioChannelEnumeratorEvents_EventProvider(object a) {
+            // The cast throws InvalidCastException when the object is not an
+            // IConnectionPointContainer. The constructor only stores the container and looks up no
+            // connection point; that waits for Init.
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Runs Finalize now. SuppressFinalize then stops the GC from running it a second time
+            // when the object is collected, so the finalization work happens once.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxEQBandEvents_SinkHelper : PrideNor._ICxEQBandEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxEQBandEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxEQBandEvents_EventProvider : PrideNor._ICxEQBandEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // This is the same lookup as the channel-enumerator provider; only the interface id
+            // differs, and the same little-endian byte-order rule applies.
+            System.Guid iid = new System.Guid(new byte[] { 104, 33, 46, 34, 152, 226, 5, 76, 144, 114, 161, 97, 32, 28, 251, 77 });
+            // A container without this interface makes this call throw, as in the
+            // channel-enumerator provider.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxEQBandEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioEndPointEvents_SinkHelper : PrideNor._ICxHDAudioEndPointEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioEndPointEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioEndPointEvents_EventProvider : PrideNor._ICxHDAudioEndPointEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for endpoint events. Its byte order follows the Guid(byte[]) rule,
+            // with the first three groups little-endian.
+            System.Guid iid = new System.Guid(new byte[] { 207, 204, 78, 180, 108, 96, 51, 74, 155, 25, 151, 5, 227, 239, 251, 121 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioEndPointEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioEqualizerEvents_SinkHelper : PrideNor._ICxHDAudioEqualizerEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioEqualizerEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioEqualizerEvents_EventProvider : PrideNor._ICxHDAudioEqualizerEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for equalizer events. Its byte order follows the Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 99, 212, 253, 140, 133, 153, 189, 66, 135, 130, 212, 70, 239, 157, 25, 218 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioEqualizerEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioHDMIEvents_SinkHelper : PrideNor._ICxHDAudioHDMIEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioHDMIEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioHDMIEvents_EventProvider : PrideNor._ICxHDAudioHDMIEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for HDMI events. Its byte order follows the Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 156, 51, 215, 65, 227, 25, 4, 68, 191, 240, 95, 130, 63, 91, 96, 70 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioHDMIEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioVoiceEffectsEvents_SinkHelper : PrideNor._ICxHDAudioVoiceEffectsEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioVoiceEffectsEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioVoiceEffectsEvents_EventProvider : PrideNor._ICxHDAudioVoiceEffectsEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for voice-effects events. Its byte order follows the Guid(byte[])
+            // rule.
+            System.Guid iid = new System.Guid(new byte[] { 59, 10, 47, 179, 79, 205, 157, 75, 128, 141, 125, 70, 7, 19, 135, 28 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioVoiceEffectsEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDThirdPartyAppEnumEvents_SinkHelper : PrideNor._ICxHDThirdPartyAppEnumEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDThirdPartyAppEnumEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDThirdPartyAppEnumEvents_EventProvider : PrideNor._ICxHDThirdPartyAppEnumEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for this enumerator's events. Its byte order follows the
+            // Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 77, 235, 20, 63, 81, 176, 24, 65, 151, 154, 219, 232, 122, 107, 219, 247 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDThirdPartyAppEnumEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioDirectorSchemeEvents_SinkHelper : PrideNor._ICxHDAudioDirectorSchemeEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioDirectorSchemeEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioDirectorSchemeEvents_EventProvider : PrideNor._ICxHDAudioDirectorSchemeEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for scheme events. Its byte order follows the Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 160, 21, 150, 127, 18, 38, 74, 68, 169, 122, 184, 17, 245, 69, 192, 68 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioDirectorSchemeEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICCxEQBandEnumeratorEvents_SinkHelper : PrideNor._ICCxEQBandEnumeratorEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICCxEQBandEnumeratorEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICCxEQBandEnumeratorEvents_EventProvider : PrideNor._ICCxEQBandEnumeratorEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for EQ band enumerator events. Its byte order follows the
+            // Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 221, 5, 156, 142, 236, 94, 92, 74, 139, 54, 177, 16, 220, 160, 86, 79 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICCxEQBandEnumeratorEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICHDAudioSPDIFEvents_SinkHelper : PrideNor._ICHDAudioSPDIFEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICHDAudioSPDIFEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICHDAudioSPDIFEvents_EventProvider : PrideNor._ICHDAudioSPDIFEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for SPDIF events. Its byte order follows the Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 48, 133, 71, 211, 39, 141, 4, 72, 168, 209, 36, 224, 224, 62, 234, 4 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICHDAudioSPDIFEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioSDIFInputDeviceEvents_SinkHelper : PrideNor._ICxHDAudioSDIFInputDeviceEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioSDIFInputDeviceEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioSDIFInputDeviceEvents_EventProvider : PrideNor._ICxHDAudioSDIFInputDeviceEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for input device events. Its byte order follows the Guid(byte[])
+            // rule.
+            System.Guid iid = new System.Guid(new byte[] { 117, 66, 94, 191, 35, 126, 66, 74, 131, 5, 111, 190, 161, 31, 186, 137 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioSDIFInputDeviceEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioJackConfigEvents_SinkHelper : PrideNor._ICxHDAudioJackConfigEvents {
+        
+        public int m_dwCookie;
+        
+        internal _ICxHDAudioJackConfigEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _ICxHDAudioJackConfigEvents_EventProvider : PrideNor._ICxHDAudioJackConfigEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+            // The interface id for jack configuration events. Its byte order follows the
+            // Guid(byte[]) rule.
+            System.Guid iid = new System.Guid(new byte[] { 251, 119, 225, 201, 92, 3, 40, 71, 131, 148, 100, 151, 236, 228, 168, 210 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _ICxHDAudioJackConfigEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        }
+        
+        public void Dispose() {
+            // Finalization runs once here and the finalizer is then suppressed.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioFactoryEvents_SinkHelper : PrideNor._ICxHDAudioFactoryEvents {
+        
+        /// <summary>
+        /// These public delegate fields are null until assigned. Each On... method checks only its
+        /// own field, so handlers can be set or left empty independently.
+        /// </summary>
+        public PrideNor._ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler m_OnDriverUnloadDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnPortChangedEventHandler m_OnPortChangedDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler m_OnHeadphoneStatusChangedDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler m_OnUninstallCloseDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler m_OnDeviceChangedDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler m_OnPowerManagementStateChangedDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler m_OnSessionSwitchDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnModeChangedEventHandler m_OnModeChangedDelegate;
+        
+        public PrideNor._ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler m_OnTaskbarCreatedDelegate;
+        
+        /// <summary>
+        /// The connection cookie, 0 until it is set. Unadvise needs it to detach this sink.
+        /// </summary>
+        public int m_dwCookie;
+        
+        /// <summary>
+        /// With no handler assigned, the event is dropped and the call returns normally. A driver
+        /// notification therefore never fails just because nothing subscribed.
+        /// </summary>
+        public void OnDriverUnload(double a) {
+            if ((this.m_OnDriverUnloadDelegate != null)) {
+                this.m_OnDriverUnloadDelegate(a);
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Both arguments are passed to the handler unchanged; the sink checks no range or status
+        /// values.
+        /// </summary>
+        public void OnPortChanged(int a, PrideNor.CxJackPluginStatus b) {
+            if ((this.m_OnPortChangedDelegate != null)) {
+                this.m_OnPortChangedDelegate(a, b);
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The status value goes to the handler unchanged. When no handler is set, the call returns
+        /// without effect.
+        /// </summary>
+        public void OnHeadphoneStatusChanged(PrideNor.CxJackPluginStatus a) {
+            if ((this.m_OnHeadphoneStatusChangedDelegate != null)) {
+                this.m_OnHeadphoneStatusChangedDelegate(a);
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// This event carries no arguments. The call is forwarded only when a handler is set,
+        /// otherwise it returns.
+        /// </summary>
+        public void OnUninstallClose() {
+            if ((this.m_OnUninstallCloseDelegate != null)) {
+                this.m_OnUninstallCloseDelegate();
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The arguments are forwarded as received, with the same null-handler rule as the other
+        /// events.
+        /// </summary>
+        public void OnDeviceChanged(PrideNor.CxWindowsDeviceChange a, int b) {
+            if ((this.m_OnDeviceChangedDelegate != null)) {
+                this.m_OnDeviceChangedDelegate(a, b);
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The power state value is forwarded unchanged. When no handler is set, the call returns
+        /// without effect.
+        /// </summary>
+        public void OnPowerManagementStateChanged(PrideNor.CxPowerManagementState a) {
+            if ((this.m_OnPowerManagementStateChangedDelegate != null)) {
+                this.m_OnPowerManagementStateChangedDelegate(a);
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// This event carries no arguments and follows the same forwarding rule as
+        /// OnUninstallClose.
+        /// </summary>
+        public void OnSessionSwitch() {
+            if ((this.m_OnSessionSwitchDelegate != null)) {
+                this.m_OnSessionSwitchDelegate();
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The mode value is forwarded unchanged. When no handler is set, the call returns without
+        /// effect.
+        /// </summary>
+        public void OnModeChanged(PrideNor.CxOneKeyMode a) {
+            if ((this.m_OnModeChangedDelegate != null)) {
+                this.m_OnModeChangedDelegate(a);
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// This event carries no arguments and follows the same forwarding rule as
+        /// OnUninstallClose.
+        /// </summary>
+        public void OnTaskbarCreated() {
+            if ((this.m_OnTaskbarCreatedDelegate != null)) {
+                this.m_OnTaskbarCreatedDelegate();
+            }
+            else {
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Every delegate starts null and the cookie starts at 0. A new sink forwards nothing until
+        /// handlers are assigned.
+        /// </summary>
+        internal _ICxHDAudioFactoryEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+            this.m_OnDriverUnloadDelegate = null;
+            this.m_OnPortChangedDelegate = null;
+            this.m_OnHeadphoneStatusChangedDelegate = null;
+            this.m_OnUninstallCloseDelegate = null;
+            this.m_OnDeviceChangedDelegate = null;
+            this.m_OnPowerManagementStateChangedDelegate = null;
+            this.m_OnSessionSwitchDelegate = null;
+            this.m_OnModeChangedDelegate = null;
+            this.m_OnTaskbarCreatedDelegate = null;
+        }
+    }
+}

@@ -1,0 +1,388 @@
+[assembly: System.Reflection.AssemblyVersion("1.0.46.0")]
+namespace PrideNor
+{
+    /// <summary>
+    /// These numeric values are sent by the driver in OnDeviceChanged. Renumbering them changes how
+    /// incoming notifications are read.
+    /// </summary>
+    public enum CxWindowsDeviceChange
+    {
+        DEVICEARRIVAL = 0,
+        DEVICEQUERYREMOVE = 0001,
+        DEVICEQUERYREMOVEFAILED = 0002,
+        DEVICEREMOVEPENDING = 0003,
+        DEVICEREMOVECOMPLETE = 0004,
+        DEVICETYPESPECIFIC = 0005,
+        CONFIGCHANGED = 0006,
+    }
+    /// <summary>
+    /// The values cross the COM boundary as integers, so they must stay as they are.
+    /// </summary>
+    public enum DriverInformation
+    {
+        IsNotSupported = 0,
+        IsSupportedWithData = 1,
+        IsSupportedWithoutData = 0002,
+    }
+    /// <summary>
+    /// Type library flags 4288 combine dual, dispatchable and non-extensible, so early-bound calls
+    /// go through the vtable in the order members are declared here. Inserting or reordering
+    /// members shifts the slot every later call lands on.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FA498690-2E46-4FEF-8E8F-4688719BA829"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICCxEQBandEnumerator : System.Collections.IEnumerable
+    {
+        /// <summary>
+        /// DispId -4 is the standard new-enum member. The custom marshaler turns the IEnumVARIANT
+        /// the driver returns into an IEnumerator, so foreach works directly on this interface.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E6BAC049-4057-49ED-89D7-952160D48910"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICCxHDAudioChannelVolume
+    {
+        /// <summary>
+        /// Both bounds are returned through out parameters in one call, so a caller never sees a
+        /// minimum from one range and a maximum from another.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void GetRange([System.Runtime.InteropServices.Out] out double minRange, [System.Runtime.InteropServices.Out] out double maxRange);
+    }
+    /// <summary>
+    /// ComConversionLoss marks an interface where some signature detail from the type library could
+    /// not be expressed in managed metadata. Calls rely on the vtable order declared here.
+    /// </summary>
+    [System.Runtime.InteropServices.ComConversionLoss, System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E5A89623-48CD-48DF-8779-D9D3F23DCBFD"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioChannel
+    {
+        /// <summary>
+        /// The returned state tells whether fresh spectrum data was captured. Peak readings taken
+        /// without checking it may come from an earlier refresh.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000006), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        CxSpectrumDataState RefreshPeakValues();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2BDDFB19-8740-42B7-ABDA-5C05540ABF3F"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioChannelEnumerator : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("76216469-4D8A-426C-9693-4745F55268D9"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioConfig
+    {
+        [System.Runtime.InteropServices.DispId(0x0000000F), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool GetSRSSupported();
+        /// <summary>
+        /// The bit index travels as an unsigned 32-bit value. The result comes back as a 16-bit
+        /// integer, not a bool, so callers compare it against zero themselves.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000010), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        short get_SAIISmartAudioSettingsBit([System.Runtime.InteropServices.In] uint bit);
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("98E8F696-82A1-4116-8E0F-2B8364FAE015"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioEndPointEnumerator : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new System.Collections.IEnumerator GetEnumerator();
+        /// <summary>
+        /// This asks the driver to rebuild its endpoint list. Enumerators obtained before the call
+        /// may describe the list as it was before.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Refresh();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioEqualizer
+    {
+        /// <summary>
+        /// Arguments are passed by position. Frequency is an integer while bandwidth and gain are
+        /// doubles, so swapping the two double arguments compiles but sends the wrong settings.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000003), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetBandSettings([System.Runtime.InteropServices.In] int flags1, [System.Runtime.InteropServices.In] int Frequency, [System.Runtime.InteropServices.In] double Bandwidth, [System.Runtime.InteropServices.In] double Gain);
+        /// <summary>
+        /// This mirrors SetBandSettings with the same four fields in the same order, so a read
+        /// followed by a write round-trips one band.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000004), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void GetBandSettings([System.Runtime.InteropServices.Out] out int flags1, [System.Runtime.InteropServices.Out] out int Frequency, [System.Runtime.InteropServices.Out] out double Bandwidth, [System.Runtime.InteropServices.Out] out double Gain);
+        /// <summary>
+        /// SaveBands and LoadBands work on the whole band set, not on a single band written by
+        /// SetBandSettings.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000008), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveBands();
+        [System.Runtime.InteropServices.DispId(0x00000009), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LoadBands();
+        [System.Runtime.InteropServices.DispId(0x00000011), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ResetPhantomBass();
+        /// <summary>
+        /// The result is a three-state enum, not a bool. Zero means not supported, and either
+        /// nonzero value means supported with or without data.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000012), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        PrideNor.DriverInformation IsPhantomBassAvailable();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DED01117-5E51-41C8-8162-80F81C32E7AF"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioFactory
+    {
+        [System.Runtime.InteropServices.DispId(0x00000008), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LaunchDolbyApp();
+        [System.Runtime.InteropServices.DispId(0x0000000E), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void InitializeSession();
+        [System.Runtime.InteropServices.DispId(0x00000010), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LaunchMaxxApp();
+        [System.Runtime.InteropServices.DispId(0x00000011), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshHeadphoneStatus();
+        /// <summary>
+        /// All eleven flags come back from a single call, and each out bool is marshaled as a COM
+        /// VARIANT_BOOL. Their positional order must match the type library exactly, because a swap
+        /// silently mislabels a feature.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000012), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void IsDriverSupportResetFeature([System.Runtime.InteropServices.Out] out bool isDriverSupportReset, [System.Runtime.InteropServices.Out] out bool isEnableClassicMode, [System.Runtime.InteropServices.Out] out bool isHptoSpeakerRedirect, [System.Runtime.InteropServices.Out] out bool isSpeakerToHPRedirect, [System.Runtime.InteropServices.Out] out bool isEnableBeamforming, [System.Runtime.InteropServices.Out] out bool isEnableSpeakerNR, [System.Runtime.InteropServices.Out] out bool isEnableAEC, [System.Runtime.InteropServices.Out] out bool isEnableMicNR, [System.Runtime.InteropServices.Out] out bool isEnableHPClone, [System.Runtime.InteropServices.Out] out bool isDisableSAJackNotify, [System.Runtime.InteropServices.Out] out bool isEnableMusicNR);
+        [System.Runtime.InteropServices.DispId(0x00000013), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ResetJackPorts();
+        /// <summary>
+        /// SpecialName marks this as the getter of an indexed property keyed by locale id. The lcID
+        /// is a Windows locale identifier passed as a 32-bit integer.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000015), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName]
+        bool get_IsLocaleInstalled([System.Runtime.InteropServices.In] int lcID);
+        [System.Runtime.InteropServices.DispId(0x00000016), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LaunchSRSApp();
+        [System.Runtime.InteropServices.DispId(0x00000017), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsSRSAppExisted();
+        /// <summary>
+        /// The mode comes back as the same enum that OnModeChanged delivers, so a polled value and
+        /// an event value can be compared directly.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000018), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        CxOneKeyMode GetCurrentOneKeyMode();
+        [System.Runtime.InteropServices.DispId(0x00000019), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsDolbyAppExisted();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CB8665B2-1655-4004-BCA7-F9D54889A163"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioFeaturesEnumerator : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("EF4BBBC7-0139-40F7-B1CF-51B1942CAB1E"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioJackConfig
+    {
+        /// <summary>
+        /// SpecialName makes this the setter of a property. The new jack type comes first and the
+        /// extra flag second, matching the COM property-put signature where the value is last in
+        /// IDL.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000005), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName]
+        void set_SetJackType([System.Runtime.InteropServices.In] CxIOJackType newVal, [System.Runtime.InteropServices.In] bool p1);
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("85CAB6F2-F39F-4DB6-B00E-188E7C2551CB"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioJackConfigEnumerator : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("12CC4AEA-1EA5-42CD-9154-271470856C12"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioMediaPlayer
+    {
+        /// <summary>
+        /// The endpoint is chosen here by enum type. PlayMediaFile below chooses it by a device id
+        /// string instead.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void PlayMedia([System.Runtime.InteropServices.In] CxAudioEndPoint endPointType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bestPlaySound);
+        [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void StopMedia();
+        /// <summary>
+        /// Both strings are BSTRs. The endpoint id is the same kind of id string that the endpoint
+        /// events report.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000003), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void PlayMediaFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string endPointID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bestPlaySound);
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C37F217D-EF0A-4C59-9C13-111808981313"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioPeakValues
+    {
+        /// <summary>
+        /// The frequency band is chosen by enum. GetPeakValueEx adds a channel selector.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double GetPeakValue([System.Runtime.InteropServices.In] PrideNor.CxHDAudioPeakFrequencies peakFrequency);
+        /// <summary>
+        /// The channel values 0, 1 and 3 are passed as-is to the driver. The value 2 is not defined
+        /// in PeakValueChannel.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double GetPeakValueEx([System.Runtime.InteropServices.In] PrideNor.PeakValueChannel PeakValueChannel, [System.Runtime.InteropServices.In] PrideNor.CxHDAudioPeakFrequencies peakFrequency);
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CCFA7916-0CCC-498D-B473-FE14D10BF657"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDAudioVoiceEffects
+    {
+        [System.Runtime.InteropServices.DispId(0x00000005), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void TurnOFFAllEffects();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9DB0FC8-5C15-4BC9-9B15-D72809CF7C99"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDMasterVolumeControl
+    {
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void GetRange([System.Runtime.InteropServices.Out] out double minRange, [System.Runtime.InteropServices.Out] out double maxRange);
+        /// <summary>
+        /// Besides the bounds, this reports the step size and step count the driver uses
+        /// internally, both unsigned.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x0000000B), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void GetInternalRange([System.Runtime.InteropServices.Out] out double minRange, [System.Runtime.InteropServices.Out] out double maxRange, [System.Runtime.InteropServices.Out] out uint steps, [System.Runtime.InteropServices.Out] out uint stepCount);
+        [System.Runtime.InteropServices.DispId(0x0000000C), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        CxSpectrumDataState RefreshPeakValues();
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("782ADAFC-C77D-45E6-A803-9658D8779A90"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    public interface ICxHDVolumeControl
+    {
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void GetRange([System.Runtime.InteropServices.Out] out double minRange, [System.Runtime.InteropServices.Out] out double maxRange);
+    }
+    /// <summary>
+    /// The driver delivers these values in OnDeviceStateChanged, so they must keep their numbers.
+    /// </summary>
+    public enum NewEndPointChange
+    {
+        StateChanged = 0,
+        DeviceAdded = 1,
+        DeviceRemoved = 2,
+        PropertyChanged = 0003,
+    }
+    /// <summary>
+    /// The values are sent to the driver unchanged, and AllChannels is 3 rather than 2.
+    /// </summary>
+    public enum PeakValueChannel
+    {
+        Channel1PeakValue = 0,
+        Channel2PeakValue = 0001,
+        AllChannels = 0003,
+    }
+    /// <summary>
+    /// InterfaceType 2 makes this a pure dispinterface. The driver calls sink methods by DispId,
+    /// not by position, so the ids must stay as they are while the declaration order does not
+    /// matter.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E086AB0C-9210-4D9F-9BF3-1C0C51915883"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioEndPointEnumeratorEvents
+    {
+        /// <summary>
+        /// The device id arrives as a BSTR and may be the identifier of any endpoint, not only one
+        /// from this driver's enumerator.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnDefaultDeviceChanged([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pwstrDeviceId);
+        /// <summary>
+        /// The newState value says whether the endpoint was added, removed, or had its state or a
+        /// property changed. Handlers should branch on it instead of assuming an arrival.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnDeviceStateChanged([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pwstrDeviceId, PrideNor.NewEndPointChange newState);
+    }
+    /// <summary>
+    /// ComVisible(false) keeps these handler delegates out of any type library export. They exist
+    /// only for managed event wiring over the source interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pwstrDeviceId);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pwstrDeviceId, [System.Runtime.InteropServices.In] PrideNor.NewEndPointChange newState);
+    /// <summary>
+    /// This is the factory's outgoing event dispinterface. Each method is dispatched by its DispId
+    /// from 1 to 9.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("291AD1FA-7CD4-4A55-864F-709B6AF98BE2"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioFactoryEvents
+    {
+        /// <summary>
+        /// The driver passes a double here even though the event is about unloading. Handlers
+        /// receive the value as-is.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnDriverUnload([System.Runtime.InteropServices.In] double newValue);
+        /// <summary>
+        /// The port is a plain integer index paired with the new plug state of that port.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPortChanged([System.Runtime.InteropServices.In] int port, [System.Runtime.InteropServices.In] CxJackPluginStatus newStatus);
+        [System.Runtime.InteropServices.DispId(0x00000003), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnHeadphoneStatusChanged([System.Runtime.InteropServices.In] CxJackPluginStatus newStatus);
+        [System.Runtime.InteropServices.DispId(0x00000004), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnUninstallClose();
+        /// <summary>
+        /// The line argument is an integer passed alongside the device change kind.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000005), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnDeviceChanged([System.Runtime.InteropServices.In] CxWindowsDeviceChange newChange, [System.Runtime.InteropServices.In] int line);
+        [System.Runtime.InteropServices.DispId(0x00000006), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPowerManagementStateChanged([System.Runtime.InteropServices.In] CxPowerManagementState newPowerState);
+        [System.Runtime.InteropServices.DispId(0x00000007), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSessionSwitch();
+        [System.Runtime.InteropServices.DispId(0x00000008), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnModeChanged([System.Runtime.InteropServices.In] CxOneKeyMode newMode);
+        [System.Runtime.InteropServices.DispId(0x00000009), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnTaskbarCreated();
+    }
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler([System.Runtime.InteropServices.In] PrideNor.CxWindowsDeviceChange newChange, [System.Runtime.InteropServices.In] int line);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler([System.Runtime.InteropServices.In] double newValue);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler([System.Runtime.InteropServices.In] CxJackPluginStatus newStatus);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnModeChangedEventHandler([System.Runtime.InteropServices.In] CxOneKeyMode newMode);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnPortChangedEventHandler([System.Runtime.InteropServices.In] int port, [System.Runtime.InteropServices.In] CxJackPluginStatus newStatus);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler([System.Runtime.InteropServices.In] CxPowerManagementState newPowerState);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler();
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("4A256AD9-9841-4A30-A8D8-2E0195C7F353"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioVolumeEvents
+    {
+        /// <summary>
+        /// The context string lets a handler tell apart changes it caused itself from changes made
+        /// elsewhere, when the setter supplies one.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnVolumeChanged([System.Runtime.InteropServices.In] double newValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
+        /// <summary>
+        /// The mute flag arrives as a 32-bit integer, not a bool. Handlers should compare it
+        /// against zero rather than against 1.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnMuted([System.Runtime.InteropServices.In] int bValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
+    }
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioVolumeEvents_OnMutedEventHandler([System.Runtime.InteropServices.In] int bValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler([System.Runtime.InteropServices.In] double newValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
+    /// <summary>
+    /// This has the same shape and DispIds as _ICxHDAudioVolumeEvents but a separate GUID, so a
+    /// sink has to be connected to each source on its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F06050C5-13F1-49F6-ABF6-B95D57774238"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDMasterVolumeControlEvents
+    {
+        [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnVolumeChanged([System.Runtime.InteropServices.In] double newValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
+        [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnMuted([System.Runtime.InteropServices.In] int bValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
+    }
+}
