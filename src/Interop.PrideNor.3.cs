@@ -46,7 +46,7 @@ namespace PrideNor {
         /// reached, so the finalizer can still run later.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -111,7 +111,7 @@ namespace PrideNor {
         /// pending.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -231,7 +231,9 @@ namespace PrideNor {
         /// on its own.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
-        public virtual extern void Refresh();}
+        public virtual extern void Refresh();
+        public virtual extern event _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler OnDefaultDeviceChanged;
+        public virtual extern event _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;}
     
     /// <summary>
     /// CoClass for CxHDAudioEqualizerClass
@@ -296,7 +298,16 @@ namespace PrideNor {
         [global::System.Runtime.InteropServices.DispIdAttribute(24)]
         public virtual extern CxOneKeyMode GetCurrentOneKeyMode();
         [global::System.Runtime.InteropServices.DispIdAttribute(25)]
-        public virtual extern bool IsDolbyAppExisted();}
+        public virtual extern bool IsDolbyAppExisted();
+        public virtual extern event _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler OnDriverUnload;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnPortChangedEventHandler OnPortChanged;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler OnHeadphoneStatusChanged;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler OnUninstallClose;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler OnDeviceChanged;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler OnPowerManagementStateChanged;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler OnSessionSwitch;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnModeChangedEventHandler OnModeChanged;
+        public virtual extern event _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler OnTaskbarCreated;}
     
     /// <summary>
     /// CoClass for CxHDAudioFeaturesEnumeratorClass
@@ -425,7 +436,9 @@ namespace PrideNor {
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
         public virtual extern void GetInternalRange(out double minRange, out double maxRange, out uint steps, out uint stepCount);
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-        public virtual extern CxSpectrumDataState RefreshPeakValues();}
+        public virtual extern CxSpectrumDataState RefreshPeakValues();
+        public virtual extern event _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler OnVolumeChanged;
+        public virtual extern event _ICxHDAudioVolumeEvents_OnMutedEventHandler OnMuted;}
     
     /// <summary>
     /// CoClass for CxHDVolumeControlClass

@@ -59,7 +59,7 @@ namespace PrideNor {
         public void Dispose() {
             // Runs Finalize now. SuppressFinalize then stops the GC from running it a second time
             // when the object is collected, so the finalization work happens once.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -101,7 +101,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -141,7 +141,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -180,7 +180,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -219,7 +219,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -259,7 +259,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -299,7 +299,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -338,7 +338,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -378,7 +378,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -417,7 +417,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -457,7 +457,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -497,7 +497,7 @@ namespace PrideNor {
         
         public void Dispose() {
             // Finalization runs once here and the finalizer is then suppressed.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -385,4 +385,329 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnMuted([System.Runtime.InteropServices.In] int bValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
     }
+    /// <summary>
+    /// The source dispinterfaces that the driver calls back on. Declared empty: their sinks forward no
+    /// notification, so a sink implements no method of them.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8E9C05DD-5EEC-4A5C-8B36-B110DCA0564F"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICCxEQBandEnumeratorEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("81C231C4-E7F6-401D-AC41-A211CAC3C2F7"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICCxHDAudioChannelVolumeEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D3478530-8D27-4804-A8D1-24E0E03EEA04"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICHDAudioSPDIFEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("222E2168-E298-4C05-9072-A161201CFB4D"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxEQBandEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7442FC0D-F853-4F58-8CF0-F3869BE94470"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioAudioINEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0B13535D-95CF-41A7-B17F-0494619B0069"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioAudioOutEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CD2C9F79-7B0B-48F9-AF11-22F5001B6D19"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioAuxEndPointsEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AC33E57E-1365-4275-AAC1-E4194FF0EB50"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioChannelEnumeratorEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("41BF2626-1634-48E7-A530-60E5520DBDEA"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioChannelEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("6F9FC739-C11F-4C3E-A730-6247259CF94E"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioConfigEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C0F8B3CB-4768-4A15-98FD-40B308ADA6CD"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioDirectorEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7F9615A0-2612-444A-A97A-B811F545C044"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioDirectorSchemeEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3EA877C6-A9F2-4375-96A4-CD9E4826B4DD"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioEffectsEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B44ECCCF-606C-4A33-9B19-9705E3EFFB79"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioEndPointEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8CFDD463-9985-42BD-8782-D446EF9D19DA"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioEqualizerEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("73864FCB-9967-4987-AEAC-0A5A85218E22"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioFeaturesEnumeratorEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("41D7339C-19E3-4404-BFF0-5F823F5B6046"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioHDMIEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B81CB8AA-4D3F-45E7-85D6-A577A4568BD1"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioHeadphoneDeviceEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CBC98698-8BFC-4126-A491-7324EAE74CD1"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioJackConfigEnumeratorEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C9E177FB-035C-4728-8394-6497ECE4A8D2"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioJackConfigEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F927DE3F-81E6-479D-B258-AF29A9655C39"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioKaraokeEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B93FF9FF-2307-4F6F-8403-1C181C7A903D"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioMediaPlayerEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9664909-81DB-4F4C-9AF3-A61939113C72"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioMicrophoneDeviceEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("299A7ECE-F4A0-4065-9D36-A92802B578F6"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioPeakValuesEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("BF5E4275-7E23-4A42-8305-6FBEA11FBA89"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioSDIFInputDeviceEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0F3D6B5C-29AA-42CE-9352-7AA14F367601"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioSpeakerDeviceEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B32F0A3B-CD4F-4B9D-808D-7D460713871C"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDAudioVoiceEffectsEvents
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3F14EB4D-B051-4118-979A-DBE87A6BDBF7"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    public interface _ICxHDThirdPartyAppEnumEvents
+    {
+    }
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates, with the COM object as its
+    /// container, when a caller subscribes to an event of a coclass that sources this interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICCxEQBandEnumeratorEvents), typeof(PrideNor._ICCxEQBandEnumeratorEvents_EventProvider))]
+    public interface _ICCxEQBandEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICCxHDAudioChannelVolumeEvents), typeof(PrideNor._ICCxHDAudioChannelVolumeEvents_EventProvider))]
+    public interface _ICCxHDAudioChannelVolumeEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICHDAudioSPDIFEvents), typeof(PrideNor._ICHDAudioSPDIFEvents_EventProvider))]
+    public interface _ICHDAudioSPDIFEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxEQBandEvents), typeof(PrideNor._ICxEQBandEvents_EventProvider))]
+    public interface _ICxEQBandEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioAudioINEvents), typeof(PrideNor._ICxHDAudioAudioINEvents_EventProvider))]
+    public interface _ICxHDAudioAudioINEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioAudioOutEvents), typeof(PrideNor._ICxHDAudioAudioOutEvents_EventProvider))]
+    public interface _ICxHDAudioAudioOutEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioAuxEndPointsEvents), typeof(PrideNor._ICxHDAudioAuxEndPointsEvents_EventProvider))]
+    public interface _ICxHDAudioAuxEndPointsEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioChannelEnumeratorEvents), typeof(PrideNor._ICxHDAudioChannelEnumeratorEvents_EventProvider))]
+    public interface _ICxHDAudioChannelEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioChannelEvents), typeof(PrideNor._ICxHDAudioChannelEvents_EventProvider))]
+    public interface _ICxHDAudioChannelEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioConfigEvents), typeof(PrideNor._ICxHDAudioConfigEvents_EventProvider))]
+    public interface _ICxHDAudioConfigEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioDirectorEvents), typeof(PrideNor._ICxHDAudioDirectorEvents_EventProvider))]
+    public interface _ICxHDAudioDirectorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioDirectorSchemeEvents), typeof(PrideNor._ICxHDAudioDirectorSchemeEvents_EventProvider))]
+    public interface _ICxHDAudioDirectorSchemeEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioEffectsEvents), typeof(PrideNor._ICxHDAudioEffectsEvents_EventProvider))]
+    public interface _ICxHDAudioEffectsEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioEndPointEnumeratorEvents), typeof(PrideNor._ICxHDAudioEndPointEnumeratorEvents_EventProvider))]
+    public interface _ICxHDAudioEndPointEnumeratorEvents_Event
+    {
+        event PrideNor._ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler OnDefaultDeviceChanged;
+        event PrideNor._ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioEndPointEvents), typeof(PrideNor._ICxHDAudioEndPointEvents_EventProvider))]
+    public interface _ICxHDAudioEndPointEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioEqualizerEvents), typeof(PrideNor._ICxHDAudioEqualizerEvents_EventProvider))]
+    public interface _ICxHDAudioEqualizerEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioFactoryEvents), typeof(PrideNor._ICxHDAudioFactoryEvents_EventProvider))]
+    public interface _ICxHDAudioFactoryEvents_Event
+    {
+        event PrideNor._ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler OnDriverUnload;
+        event PrideNor._ICxHDAudioFactoryEvents_OnPortChangedEventHandler OnPortChanged;
+        event PrideNor._ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler OnHeadphoneStatusChanged;
+        event PrideNor._ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler OnUninstallClose;
+        event PrideNor._ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler OnDeviceChanged;
+        event PrideNor._ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler OnPowerManagementStateChanged;
+        event PrideNor._ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler OnSessionSwitch;
+        event PrideNor._ICxHDAudioFactoryEvents_OnModeChangedEventHandler OnModeChanged;
+        event PrideNor._ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler OnTaskbarCreated;
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioFeaturesEnumeratorEvents), typeof(PrideNor._ICxHDAudioFeaturesEnumeratorEvents_EventProvider))]
+    public interface _ICxHDAudioFeaturesEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioHDMIEvents), typeof(PrideNor._ICxHDAudioHDMIEvents_EventProvider))]
+    public interface _ICxHDAudioHDMIEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioHeadphoneDeviceEvents), typeof(PrideNor._ICxHDAudioHeadphoneDeviceEvents_EventProvider))]
+    public interface _ICxHDAudioHeadphoneDeviceEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioJackConfigEnumeratorEvents), typeof(PrideNor._ICxHDAudioJackConfigEnumeratorEvents_EventProvider))]
+    public interface _ICxHDAudioJackConfigEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioJackConfigEvents), typeof(PrideNor._ICxHDAudioJackConfigEvents_EventProvider))]
+    public interface _ICxHDAudioJackConfigEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioKaraokeEvents), typeof(PrideNor._ICxHDAudioKaraokeEvents_EventProvider))]
+    public interface _ICxHDAudioKaraokeEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioMediaPlayerEvents), typeof(PrideNor._ICxHDAudioMediaPlayerEvents_EventProvider))]
+    public interface _ICxHDAudioMediaPlayerEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioMicrophoneDeviceEvents), typeof(PrideNor._ICxHDAudioMicrophoneDeviceEvents_EventProvider))]
+    public interface _ICxHDAudioMicrophoneDeviceEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioPeakValuesEvents), typeof(PrideNor._ICxHDAudioPeakValuesEvents_EventProvider))]
+    public interface _ICxHDAudioPeakValuesEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioSDIFInputDeviceEvents), typeof(PrideNor._ICxHDAudioSDIFInputDeviceEvents_EventProvider))]
+    public interface _ICxHDAudioSDIFInputDeviceEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioSpeakerDeviceEvents), typeof(PrideNor._ICxHDAudioSpeakerDeviceEvents_EventProvider))]
+    public interface _ICxHDAudioSpeakerDeviceEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioVoiceEffectsEvents), typeof(PrideNor._ICxHDAudioVoiceEffectsEvents_EventProvider))]
+    public interface _ICxHDAudioVoiceEffectsEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDAudioVolumeEvents), typeof(PrideNor._ICxHDAudioVolumeEvents_EventProvider))]
+    public interface _ICxHDAudioVolumeEvents_Event
+    {
+        event PrideNor._ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler OnVolumeChanged;
+        event PrideNor._ICxHDAudioVolumeEvents_OnMutedEventHandler OnMuted;
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(PrideNor._ICxHDThirdPartyAppEnumEvents), typeof(PrideNor._ICxHDThirdPartyAppEnumEvents_EventProvider))]
+    public interface _ICxHDThirdPartyAppEnumEvents_Event
+    {
+    }
+    /// <summary>
+    /// The names a caller writes new on. CoClass makes new X() create the coclass, and the Guid is
+    /// that of its default interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FA498690-2E46-4FEF-8E8F-4688719BA829"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CCxEQBandEnumeratorClass))]
+    public interface CCxEQBandEnumerator : PrideNor.ICCxEQBandEnumerator, PrideNor._ICCxEQBandEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E6BAC049-4057-49ED-89D7-952160D48910"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CCxHDAudioChannelVolumeClass))]
+    public interface CCxHDAudioChannelVolume : PrideNor.ICCxHDAudioChannelVolume, PrideNor._ICCxHDAudioChannelVolumeEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E5A89623-48CD-48DF-8779-D9D3F23DCBFD"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioChannelClass))]
+    public interface CxHDAudioChannel : PrideNor.ICxHDAudioChannel, PrideNor._ICxHDAudioChannelEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2BDDFB19-8740-42B7-ABDA-5C05540ABF3F"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioChannelEnumeratorClass))]
+    public interface CxHDAudioChannelEnumerator : PrideNor.ICxHDAudioChannelEnumerator, PrideNor._ICxHDAudioChannelEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("76216469-4D8A-426C-9693-4745F55268D9"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioConfigClass))]
+    public interface CxHDAudioConfig : PrideNor.ICxHDAudioConfig, PrideNor._ICxHDAudioConfigEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("98E8F696-82A1-4116-8E0F-2B8364FAE015"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioEndPointEnumeratorClass))]
+    public interface CxHDAudioEndPointEnumerator : PrideNor.ICxHDAudioEndPointEnumerator, PrideNor._ICxHDAudioEndPointEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioEqualizerClass))]
+    public interface CxHDAudioEqualizer : PrideNor.ICxHDAudioEqualizer, PrideNor._ICxHDAudioEqualizerEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DED01117-5E51-41C8-8162-80F81C32E7AF"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioFactoryClass))]
+    public interface CxHDAudioFactory : PrideNor.ICxHDAudioFactory, PrideNor._ICxHDAudioFactoryEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CB8665B2-1655-4004-BCA7-F9D54889A163"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioFeaturesEnumeratorClass))]
+    public interface CxHDAudioFeaturesEnumerator : PrideNor.ICxHDAudioFeaturesEnumerator, PrideNor._ICxHDAudioFeaturesEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("EF4BBBC7-0139-40F7-B1CF-51B1942CAB1E"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioJackConfigClass))]
+    public interface CxHDAudioJackConfig : PrideNor.ICxHDAudioJackConfig, PrideNor._ICxHDAudioJackConfigEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("85CAB6F2-F39F-4DB6-B00E-188E7C2551CB"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioJackConfigEnumeratorClass))]
+    public interface CxHDAudioJackConfigEnumerator : PrideNor.ICxHDAudioJackConfigEnumerator, PrideNor._ICxHDAudioJackConfigEnumeratorEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("12CC4AEA-1EA5-42CD-9154-271470856C12"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioMediaPlayerClass))]
+    public interface CxHDAudioMediaPlayer : PrideNor.ICxHDAudioMediaPlayer, PrideNor._ICxHDAudioMediaPlayerEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C37F217D-EF0A-4C59-9C13-111808981313"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioPeakValuesClass))]
+    public interface CxHDAudioPeakValues : PrideNor.ICxHDAudioPeakValues, PrideNor._ICxHDAudioPeakValuesEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CCFA7916-0CCC-498D-B473-FE14D10BF657"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDAudioVoiceEffectsClass))]
+    public interface CxHDAudioVoiceEffects : PrideNor.ICxHDAudioVoiceEffects, PrideNor._ICxHDAudioVoiceEffectsEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9DB0FC8-5C15-4BC9-9B15-D72809CF7C99"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDMasterVolumeControlClass))]
+    public interface CxHDMasterVolumeControl : PrideNor.ICxHDMasterVolumeControl, PrideNor._ICxHDAudioVolumeEvents_Event
+    {
+    }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("782ADAFC-C77D-45E6-A803-9658D8779A90"), System.Runtime.InteropServices.CoClass(typeof(PrideNor.CxHDVolumeControlClass))]
+    public interface CxHDVolumeControl : PrideNor.ICxHDVolumeControl
+    {
+    }
 }
