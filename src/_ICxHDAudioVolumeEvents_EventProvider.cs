@@ -182,6 +182,34 @@ namespace PrideNor
         }
 
         // Summary:
+        //     Detaches the provider from the source, under the same lock as adding and removing:
+        //     unadvises every listed sink, releases the connection point and clears both fields.
+        //     Dispose runs it, and so does the collector when Dispose was never called, so it lets
+        //     no exception escape.
+        ~_ICxHDAudioVolumeEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (PrideNor._ICxHDAudioVolumeEvents_SinkHelper s in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(s.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Summary:
         //     Runs the provider's finalizer and suppresses further finalization.
         public void Dispose()
         {
