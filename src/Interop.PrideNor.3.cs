@@ -555,8 +555,7 @@ namespace PrideNor {
     }
     
     /// <summary>
-    /// These numbers are positions, not a frequency order. F1100Hz and F1600Hz sit at 14 and 15,
-    /// after F8000Hz at 13, so a loop from 0 to 15 does not visit rising frequencies.
+    /// The bands rise in frequency with their positions, from F32Hz at 0 to F16000Hz at 15.
     /// </summary>
     public enum CxHDAudioPeakFrequencies : int {
         
@@ -588,9 +587,9 @@ namespace PrideNor {
         
         F8000Hz = 13,
         
-        F1100Hz = 14,
+        F11000Hz = 14,
         
-        F1600Hz = 15,
+        F16000Hz = 15,
         
         /// <summary>
         /// This is the band count, one past the last band, for use as a loop bound or array length.
@@ -759,13 +758,11 @@ namespace PrideNor {
     }
     
     /// <summary>
-    /// Both None and Normal are 5. ToString on that value can print either name, and a switch
-    /// cannot have separate cases for both because the compiler rejects duplicate case labels. No
-    /// member is 0, so default(CxSAEQProfile) has no name.
+    /// None is 0, so an unset profile reads as None.
     /// </summary>
     public enum CxSAEQProfile : int {
         
-        None = 5,
+        None = 0,
         
         Classical = 1,
         
