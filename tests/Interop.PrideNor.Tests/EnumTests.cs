@@ -14,9 +14,10 @@ namespace PrideNor.Tests
             foreach (var type in typeof(CxHDAudioFactory).Assembly.GetTypes().Where(t => t.IsEnum))
                 Assert.Equal(Enum.GetNames(type).Length, Enum.GetValues(type).Cast<object>().Select(Convert.ToInt32).Distinct().Count());
 
-            var hertz = Enum.GetValues(typeof(CxHDAudioPeakFrequencies)).Cast<CxHDAudioPeakFrequencies>()
-                .Where(band => band != CxHDAudioPeakFrequencies.NumberOfPeakBands)
-                .Select(band => int.Parse(band.ToString().Substring(1, band.ToString().Length - 3)))
+            // GetNames lists the names in the order of their values.
+            var hertz = Enum.GetNames(typeof(CxHDAudioPeakFrequencies))
+                .Where(band => band != nameof(CxHDAudioPeakFrequencies.NumberOfPeakBands))
+                .Select(band => int.Parse(band.Substring(1, band.Length - 3)))
                 .ToList();
             Assert.Equal(hertz.OrderBy(h => h), hertz);
         }
