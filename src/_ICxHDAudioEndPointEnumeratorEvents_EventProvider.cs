@@ -1,53 +1,209 @@
 using System;
+using System.Collections;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
 
 namespace PrideNor
 {
-    // Summary:
-    //     The provider's other half: the events of _ICxHDAudioEndPointEnumeratorEvents_Event,
-    //     whose accessors call the add_ and remove_ methods written in the first half, and the
-    //     finalizer that Dispose runs.
-    internal sealed partial class _ICxHDAudioEndPointEnumeratorEvents_EventProvider
-    {
-        event _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler _ICxHDAudioEndPointEnumeratorEvents_Event.OnDefaultDeviceChanged
-        {
-            add { add_OnDefaultDeviceChanged(value); }
-            remove { remove_OnDefaultDeviceChanged(value); }
-        }
+	internal sealed partial class _ICxHDAudioEndPointEnumeratorEvents_EventProvider : _ICxHDAudioEndPointEnumeratorEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
 
-        event _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler _ICxHDAudioEndPointEnumeratorEvents_Event.OnDeviceStateChanged
-        {
-            add { add_OnDeviceStateChanged(value); }
-            remove { remove_OnDeviceStateChanged(value); }
-        }
+		private ArrayList m_aEventSinkHelpers;
 
-        // Summary:
-        //     Detaches the provider from the source, under the same lock as adding and removing:
-        //     unadvises every listed sink, releases the connection point and clears both fields.
-        //     Dispose runs it, and so does the collector when Dispose was never called, so it lets
-        //     no exception escape.
-        ~_ICxHDAudioEndPointEnumeratorEvents_EventProvider()
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint != null)
-                {
-                    foreach (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s in m_aEventSinkHelpers)
-                        m_ConnectionPoint.Unadvise(s.m_dwCookie);
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-    }
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Same lazy lookup as the factory provider's Init, with this interface's GUID.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint CP = null;
+			Guid g = new Guid(new byte[16]
+			{
+				12,
+				171,
+				134,
+				224,
+				16,
+				146,
+				159,
+				77,
+				155,
+				243,
+				28,
+				12,
+				81,
+				145,
+				88,
+				131
+			});
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
+			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Same Advise-then-list order as the factory provider. Only the default-device delegate is
+		/// set on the new sink.
+		/// </summary>
+		public void add_OnDefaultDeviceChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnDefaultDeviceChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching sink. When the last one goes, it releases the connection
+		/// point so the next add_ calls Init again.
+		/// </summary>
+		public void remove_OnDefaultDeviceChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDefaultDeviceChangedDelegate != null && s.m_OnDefaultDeviceChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDefaultDeviceChanged, for device-state changes.
+		/// </summary>
+		public void add_OnDeviceStateChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnDeviceStateChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDefaultDeviceChanged, for device-state changes.
+		/// </summary>
+		public void remove_OnDeviceStateChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDeviceStateChangedDelegate != null && s.m_OnDeviceStateChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Stores the container only. The connection point is looked up on the first subscription.
+		/// </summary>
+		public _ICxHDAudioEndPointEnumeratorEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Same finalize-then-suppress order as the factory provider.
+		/// </summary>
+		public void Dispose()
+		{
+			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+	}
 }

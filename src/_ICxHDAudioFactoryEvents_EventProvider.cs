@@ -1,95 +1,742 @@
 using System;
+using System.Collections;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
 
 namespace PrideNor
 {
-    // Summary:
-    //     The provider's other half: the events of _ICxHDAudioFactoryEvents_Event,
-    //     whose accessors call the add_ and remove_ methods written in the first half, and the
-    //     finalizer that Dispose runs.
-    internal sealed partial class _ICxHDAudioFactoryEvents_EventProvider
-    {
-        event _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler _ICxHDAudioFactoryEvents_Event.OnDriverUnload
-        {
-            add { add_OnDriverUnload(value); }
-            remove { remove_OnDriverUnload(value); }
-        }
+	internal sealed partial class _ICxHDAudioFactoryEvents_EventProvider : _ICxHDAudioFactoryEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Cast from the object given to the constructor. Init asks it for the connection point on
+		/// first subscription.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
 
-        event _ICxHDAudioFactoryEvents_OnPortChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnPortChanged
-        {
-            add { add_OnPortChanged(value); }
-            remove { remove_OnPortChanged(value); }
-        }
+		/// <summary>
+		/// One sink per subscription, in the order added. This is null until Init runs and again
+		/// after the last sink is removed, so it is set and cleared together with
+		/// m_ConnectionPoint.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
 
-        event _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnHeadphoneStatusChanged
-        {
-            add { add_OnHeadphoneStatusChanged(value); }
-            remove { remove_OnHeadphoneStatusChanged(value); }
-        }
+		/// <summary>
+		/// Null means nothing is subscribed yet, or the last subscription was removed. Each add_
+		/// method tests it to decide whether Init must run.
+		/// </summary>
+		private IConnectionPoint m_ConnectionPoint;
 
-        event _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler _ICxHDAudioFactoryEvents_Event.OnUninstallClose
-        {
-            add { add_OnUninstallClose(value); }
-            remove { remove_OnUninstallClose(value); }
-        }
+		/// <summary>
+		/// Looks up the connection point for this provider's event interface, named by the 16-byte
+		/// GUID, and starts an empty sink list. It runs lazily from the first add_ call, and again
+		/// after a remove_ has dropped the last sink.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint CP = null;
+			Guid g = new Guid(new byte[16]
+			{
+				250,
+				209,
+				26,
+				41,
+				212,
+				124,
+				85,
+				74,
+				134,
+				79,
+				112,
+				155,
+				106,
+				249,
+				139,
+				226
+			});
+			// The interface ID is passed by ref, as IConnectionPointContainer.FindConnectionPoint
+			// declares it.
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
+			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
 
-        event _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnDeviceChanged
-        {
-            add { add_OnDeviceChanged(value); }
-            remove { remove_OnDeviceChanged(value); }
-        }
+		/// <summary>
+		/// Each handler gets its own sink and its own Advise cookie, even when several handlers are
+		/// added for the same event. Monitor.Enter(this) serializes this method with every other
+		/// add_ and remove_ on this provider.
+		/// </summary>
+		public void add_OnDriverUnload(_ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				// Advise runs before the sink is listed. If it throws, the list stays unchanged,
+				// so remove_ never tries to Unadvise a cookie that was never issued.
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				// Only this event's delegate is set on the sink. Its other delegate fields stay
+				// null, so remove_ for another event skips this sink.
+				s.m_OnDriverUnloadDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 
-        event _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnPowerManagementStateChanged
-        {
-            add { add_OnPowerManagementStateChanged(value); }
-            remove { remove_OnPowerManagementStateChanged(value); }
-        }
+		/// <summary>
+		/// Unsubscribes only the first sink whose delegate for this event equals h, which means the
+		/// same target and method. If the list is null or no sink matches, nothing changes.
+		/// </summary>
+		public void remove_OnDriverUnload(_ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				// This is captured before RemoveAt. A value of 1 therefore means the matched sink
+				// was the last one of any event kind.
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDriverUnloadDelegate != null && s.m_OnDriverUnloadDelegate.Equals(h) != false)
+						{
+							// The sink leaves the list before Unadvise. If Unadvise throws, the
+							// list no longer holds that cookie.
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							// With other sinks still listed, the connection point stays open. For
+							// example, if count is 3 and the match is at index 1, the list drops
+							// to 2 and the connection point is kept.
+							if (count > 1)
+							{
+								break;
+							}
+							// The last sink is gone, so the connection point is released and both
+							// fields are nulled. The next add_ then calls Init again.
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						// The scan covers at most count entries and stops after the first match,
+						// so a duplicate handler needs one remove_ call per add_.
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 
-        event _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler _ICxHDAudioFactoryEvents_Event.OnSessionSwitch
-        {
-            add { add_OnSessionSwitch(value); }
-            remove { remove_OnSessionSwitch(value); }
-        }
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload. It sets only the port-changed delegate on a new
+		/// sink.
+		/// </summary>
+		public void add_OnPortChanged(_ICxHDAudioFactoryEvents_OnPortChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnPortChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 
-        event _ICxHDAudioFactoryEvents_OnModeChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnModeChanged
-        {
-            add { add_OnModeChanged(value); }
-            remove { remove_OnModeChanged(value); }
-        }
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload. It matches on the port-changed delegate only.
+		/// </summary>
+		public void remove_OnPortChanged(_ICxHDAudioFactoryEvents_OnPortChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnPortChangedDelegate != null && s.m_OnPortChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 
-        event _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler _ICxHDAudioFactoryEvents_Event.OnTaskbarCreated
-        {
-            add { add_OnTaskbarCreated(value); }
-            remove { remove_OnTaskbarCreated(value); }
-        }
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the headphone status event.
+		/// </summary>
+		public void add_OnHeadphoneStatusChanged(_ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnHeadphoneStatusChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 
-        // Summary:
-        //     Detaches the provider from the source, under the same lock as adding and removing:
-        //     unadvises every listed sink, releases the connection point and clears both fields.
-        //     Dispose runs it, and so does the collector when Dispose was never called, so it lets
-        //     no exception escape.
-        ~_ICxHDAudioFactoryEvents_EventProvider()
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint != null)
-                {
-                    foreach (_ICxHDAudioFactoryEvents_SinkHelper s in m_aEventSinkHelpers)
-                        m_ConnectionPoint.Unadvise(s.m_dwCookie);
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-    }
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the headphone status event.
+		/// </summary>
+		public void remove_OnHeadphoneStatusChanged(_ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnHeadphoneStatusChangedDelegate != null && s.m_OnHeadphoneStatusChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the uninstall-close event.
+		/// </summary>
+		public void add_OnUninstallClose(_ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnUninstallCloseDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the uninstall-close event.
+		/// </summary>
+		public void remove_OnUninstallClose(_ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnUninstallCloseDelegate != null && s.m_OnUninstallCloseDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the device-changed event.
+		/// </summary>
+		public void add_OnDeviceChanged(_ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnDeviceChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the device-changed event.
+		/// </summary>
+		public void remove_OnDeviceChanged(_ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnDeviceChangedDelegate != null && s.m_OnDeviceChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the power management event.
+		/// </summary>
+		public void add_OnPowerManagementStateChanged(_ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnPowerManagementStateChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the power management event.
+		/// </summary>
+		public void remove_OnPowerManagementStateChanged(_ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnPowerManagementStateChangedDelegate != null && s.m_OnPowerManagementStateChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the session switch event.
+		/// </summary>
+		public void add_OnSessionSwitch(_ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnSessionSwitchDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the session switch event.
+		/// </summary>
+		public void remove_OnSessionSwitch(_ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnSessionSwitchDelegate != null && s.m_OnSessionSwitchDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the mode-changed event.
+		/// </summary>
+		public void add_OnModeChanged(_ICxHDAudioFactoryEvents_OnModeChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnModeChangedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the mode-changed event.
+		/// </summary>
+		public void remove_OnModeChanged(_ICxHDAudioFactoryEvents_OnModeChangedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnModeChangedDelegate != null && s.m_OnModeChangedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnDriverUnload, for the taskbar-created event.
+		/// </summary>
+		public void add_OnTaskbarCreated(_ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
+				int dwCookie = 0;
+				m_ConnectionPoint.Advise(s, out dwCookie);
+				s.m_dwCookie = dwCookie;
+				s.m_OnTaskbarCreatedDelegate = h;
+				m_aEventSinkHelpers.Add(s);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_OnDriverUnload, for the taskbar-created event.
+		/// </summary>
+		public void remove_OnTaskbarCreated(_ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler h)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (s.m_OnTaskbarCreatedDelegate != null && s.m_OnTaskbarCreatedDelegate.Equals(h) != false)
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(s.m_dwCookie);
+							if (count > 1)
+							{
+								break;
+							}
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+							break;
+						}
+						i++;
+						if (i >= count)
+						{
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The cast fails with InvalidCastException if the object does not implement
+		/// IConnectionPointContainer. No connection point is looked up here.
+		/// </summary>
+		public _ICxHDAudioFactoryEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Runs the finalization logic directly, then suppresses the finalizer so that logic does
+		/// not run a second time.
+		/// </summary>
+		public void Dispose()
+		{
+			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+	}
 }

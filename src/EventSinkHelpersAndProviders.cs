@@ -667,4 +667,119 @@ namespace PrideNor {
             this.m_OnTaskbarCreatedDelegate = null;
         }
     }
+    
+    /// <summary>
+    /// Event provider class for "_ICxHDAudioSpeakerDeviceEvents"
+    /// </summary>
+    internal sealed partial class _ICxHDAudioSpeakerDeviceEvents_EventProvider : global::System.IDisposable, _ICxHDAudioSpeakerDeviceEvents_Event {
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// The constructor does not fill the connection point or the sink list, so both remain null
+        /// until Init runs. Any code that reads them needs Init to have completed first.
+        /// </summary>
+        private void Init() {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pICP = null;
+            // The 16 bytes become the event interface ID. The Guid(byte[]) constructor throws
+            // unless the array holds exactly 16 bytes. It reads the first three fields
+            // little-endian, so the bytes do not follow the order of the GUID's printed form and
+            // must not be edited by hand.
+            global::System.Guid g = new global::System.Guid(new byte[] { ((byte)(92)), ((byte)(107)), ((byte)(61)), ((byte)(15)), ((byte)(170)), ((byte)(41)), ((byte)(206)), ((byte)(66)), ((byte)(147)), ((byte)(82)), ((byte)(122)), ((byte)(161)), ((byte)(79)), ((byte)(54)), ((byte)(118)), ((byte)(1)) });
+            // FindConnectionPoint throws a COMException when the container has no connection point
+            // for this interface. In that case neither m_ConnectionPoint nor m_aEventSinkHelpers
+            // is assigned, and both stay null.
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pICP);
+            m_ConnectionPoint = pICP;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// Only the reference is stored, and no COM call is made until Init. The cast throws
+        /// InvalidCastException right away if the object does not implement
+        /// IConnectionPointContainer.
+        /// </summary>
+        public _ICxHDAudioSpeakerDeviceEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Disposal runs the same teardown as the finalizer. SuppressFinalize then stops the
+        /// collector from running it a second time. If Finalize throws, SuppressFinalize is never
+        /// reached, so the finalizer can still run later.
+        /// </summary>
+        public void Dispose() {
+            this.GetType().GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            global::System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    /// <summary>
+    /// EventSink helper class for _ICxHDAudioJackConfigEnumeratorEvents
+    /// </summary>
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper : _ICxHDAudioJackConfigEnumeratorEvents {
+        
+        /// <summary>
+        /// This holds the cookie that IConnectionPoint.Advise returns for this sink. The same value
+        /// has to be passed to Unadvise to detach the sink, so it must not change while the sink is
+        /// registered. It is public so the provider can read and set it.
+        /// </summary>
+        public int m_dwCookie;
+        
+        /// <summary>
+        /// The constructor is internal, so only code in this assembly can create helpers. The
+        /// cookie starts at 0 until one is stored.
+        /// </summary>
+        internal _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    /// <summary>
+    /// Event provider class for "_ICxHDAudioJackConfigEnumeratorEvents"
+    /// </summary>
+    internal sealed partial class _ICxHDAudioJackConfigEnumeratorEvents_EventProvider : global::System.IDisposable, _ICxHDAudioJackConfigEnumeratorEvents_Event {
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// This follows the same steps as the speaker-device provider. Only the 16-byte interface
+        /// ID below differs, and it names the jack-configuration event interface.
+        /// </summary>
+        private void Init() {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pICP = null;
+            global::System.Guid g = new global::System.Guid(new byte[] { ((byte)(152)), ((byte)(134)), ((byte)(201)), ((byte)(203)), ((byte)(252)), ((byte)(139)), ((byte)(38)), ((byte)(65)), ((byte)(164)), ((byte)(145)), ((byte)(115)), ((byte)(36)), ((byte)(234)), ((byte)(231)), ((byte)(76)), ((byte)(209)) });
+            // As above, a missing connection point throws here and leaves both fields null.
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pICP);
+            m_ConnectionPoint = pICP;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// As above, the cast fails at construction, not later, if the object is not a connection
+        /// point container.
+        /// </summary>
+        public _ICxHDAudioJackConfigEnumeratorEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// As above, if Finalize throws, SuppressFinalize is skipped and finalization stays
+        /// pending.
+        /// </summary>
+        public void Dispose() {
+            this.GetType().GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            global::System.GC.SuppressFinalize(this);
+        }
+    }
 }
