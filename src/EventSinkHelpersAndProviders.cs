@@ -34,7 +34,6 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // These sixteen bytes are the event interface id. The Guid(byte[]) constructor reads
             // the first three groups little-endian, so bytes copied from a registry-style string
             // without swapping give a different id, and the lookup below would not match.
@@ -42,8 +41,7 @@ namespace PrideNor {
             // The ComTypes declaration of FindConnectionPoint hides the HRESULT. If the container
             // does not source this interface, a COMException is thrown here rather than a null
             // connection point being returned.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             // The list is created only after the lookup returns, so if FindConnectionPoint throws,
             // m_aEventSinkHelpers stays null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -84,14 +82,12 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // This is the same lookup as the channel-enumerator provider; only the interface id
             // differs, and the same little-endian byte-order rule applies.
             System.Guid iid = new System.Guid(new byte[] { 104, 33, 46, 34, 152, 226, 5, 76, 144, 114, 161, 97, 32, 28, 251, 77 });
             // A container without this interface makes this call throw, as in the
             // channel-enumerator provider.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -126,12 +122,10 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for endpoint events. Its byte order follows the Guid(byte[]) rule,
             // with the first three groups little-endian.
             System.Guid iid = new System.Guid(new byte[] { 207, 204, 78, 180, 108, 96, 51, 74, 155, 25, 151, 5, 227, 239, 251, 121 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -166,11 +160,9 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for equalizer events. Its byte order follows the Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 99, 212, 253, 140, 133, 153, 189, 66, 135, 130, 212, 70, 239, 157, 25, 218 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -205,11 +197,9 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for HDMI events. Its byte order follows the Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 156, 51, 215, 65, 227, 25, 4, 68, 191, 240, 95, 130, 63, 91, 96, 70 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -244,12 +234,10 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for voice-effects events. Its byte order follows the Guid(byte[])
             // rule.
             System.Guid iid = new System.Guid(new byte[] { 59, 10, 47, 179, 79, 205, 157, 75, 128, 141, 125, 70, 7, 19, 135, 28 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -284,12 +272,10 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for this enumerator's events. Its byte order follows the
             // Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 77, 235, 20, 63, 81, 176, 24, 65, 151, 154, 219, 232, 122, 107, 219, 247 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -324,11 +310,9 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for scheme events. Its byte order follows the Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 160, 21, 150, 127, 18, 38, 74, 68, 169, 122, 184, 17, 245, 69, 192, 68 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -363,12 +347,10 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for EQ band enumerator events. Its byte order follows the
             // Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 221, 5, 156, 142, 236, 94, 92, 74, 139, 54, 177, 16, 220, 160, 86, 79 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -403,11 +385,9 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for SPDIF events. Its byte order follows the Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 48, 133, 71, 211, 39, 141, 4, 72, 168, 209, 36, 224, 224, 62, 234, 4 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -442,12 +422,10 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for input device events. Its byte order follows the Guid(byte[])
             // rule.
             System.Guid iid = new System.Guid(new byte[] { 117, 66, 94, 191, 35, 126, 66, 74, 131, 5, 111, 190, 161, 31, 186, 137 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -482,12 +460,10 @@ namespace PrideNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The interface id for jack configuration events. Its byte order follows the
             // Guid(byte[]) rule.
             System.Guid iid = new System.Guid(new byte[] { 251, 119, 225, 201, 92, 3, 40, 71, 131, 148, 100, 151, 236, 228, 168, 210 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -684,17 +660,15 @@ namespace PrideNor {
         /// until Init runs. Any code that reads them needs Init to have completed first.
         /// </summary>
         private void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pICP = null;
             // The 16 bytes become the event interface ID. The Guid(byte[]) constructor throws
             // unless the array holds exactly 16 bytes. It reads the first three fields
             // little-endian, so the bytes do not follow the order of the GUID's printed form and
             // must not be edited by hand.
-            global::System.Guid g = new global::System.Guid(new byte[] { ((byte)(92)), ((byte)(107)), ((byte)(61)), ((byte)(15)), ((byte)(170)), ((byte)(41)), ((byte)(206)), ((byte)(66)), ((byte)(147)), ((byte)(82)), ((byte)(122)), ((byte)(161)), ((byte)(79)), ((byte)(54)), ((byte)(118)), ((byte)(1)) });
+            global::System.Guid iid = new global::System.Guid(new byte[] { 92, 107, 61, 15, 170, 41, 206, 66, 147, 82, 122, 161, 79, 54, 118, 1 });
             // FindConnectionPoint throws a COMException when the container has no connection point
             // for this interface. In that case neither m_ConnectionPoint nor m_aEventSinkHelpers
             // is assigned, and both stay null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pICP);
-            m_ConnectionPoint = pICP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -757,11 +731,9 @@ namespace PrideNor {
         /// ID below differs, and it names the jack-configuration event interface.
         /// </summary>
         private void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pICP = null;
-            global::System.Guid g = new global::System.Guid(new byte[] { ((byte)(152)), ((byte)(134)), ((byte)(201)), ((byte)(203)), ((byte)(252)), ((byte)(139)), ((byte)(38)), ((byte)(65)), ((byte)(164)), ((byte)(145)), ((byte)(115)), ((byte)(36)), ((byte)(234)), ((byte)(231)), ((byte)(76)), ((byte)(209)) });
+            global::System.Guid iid = new global::System.Guid(new byte[] { 152, 134, 201, 203, 252, 139, 38, 65, 164, 145, 115, 36, 234, 231, 76, 209 });
             // As above, a missing connection point throws here and leaves both fields null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pICP);
-            m_ConnectionPoint = pICP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         

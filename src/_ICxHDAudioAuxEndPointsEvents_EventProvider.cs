@@ -25,12 +25,10 @@ namespace PrideNor
         //     Initializes the event provider.
         private void Init()
         {
-            IConnectionPoint pCP = null;
             // IID of the source interface, in the byte order Guid(byte[]) expects: the first four,
             // next two and next two bytes are read little-endian.
             Guid vGUID = new Guid(new byte[] { 121, 159, 44, 205, 11, 123, 249, 72, 175, 17, 34, 245, 0, 27, 109, 25 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref vGUID, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref vGUID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -55,7 +53,7 @@ namespace PrideNor
             // Finalize is found by reflection as a non-public instance method and invoked
             // directly. SuppressFinalize then keeps the collector from running it again.
             GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

@@ -25,12 +25,10 @@ namespace PrideNor
         //     Initializes the event provider.
         private void Init()
         {
-            IConnectionPoint pCP = null;
             // IID of the source interface, in the byte order Guid(byte[]) expects: the first four,
             // next two and next two bytes are read little-endian.
             Guid vGUID = new Guid(new byte[] { 38, 38, 191, 65, 52, 22, 231, 72, 165, 48, 96, 229, 82, 13, 189, 234 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref vGUID, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref vGUID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -55,7 +53,7 @@ namespace PrideNor
             // Finalize is found by reflection and invoked directly, and SuppressFinalize then
             // keeps the collector from running it a second time.
             GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

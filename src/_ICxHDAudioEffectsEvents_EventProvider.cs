@@ -19,8 +19,7 @@ namespace PrideNor
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint CP = null;
-			Guid g = new Guid(new byte[16]
+			Guid iid = new Guid(new byte[16]
 			{
 				198,
 				119,
@@ -39,8 +38,7 @@ namespace PrideNor
 				180,
 				221
 			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
-			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -20,8 +20,7 @@ namespace PrideNor
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint CP = null;
-			Guid g = new Guid(new byte[16]
+			Guid iid = new Guid(new byte[16]
 			{
 				12,
 				171,
@@ -40,8 +39,7 @@ namespace PrideNor
 				88,
 				131
 			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
-			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -35,8 +35,7 @@ namespace PrideNor
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint CP = null;
-			Guid g = new Guid(new byte[16]
+			Guid iid = new Guid(new byte[16]
 			{
 				250,
 				209,
@@ -57,8 +56,7 @@ namespace PrideNor
 			});
 			// The interface ID is passed by ref, as IConnectionPointContainer.FindConnectionPoint
 			// declares it.
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
-			m_ConnectionPoint = (IConnectionPoint)CP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -26,12 +26,10 @@ namespace PrideNor
         //     Initializes the event provider.
         private void Init()
         {
-            IConnectionPoint pCP = null;
             // IID of the source interface, in the byte order Guid(byte[]) expects: the first four,
             // next two and next two bytes are read little-endian.
             Guid vGUID = new Guid(new byte[] { 217, 106, 37, 74, 65, 152, 48, 74, 168, 216, 46, 1, 149, 199, 243, 83 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref vGUID, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref vGUID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -214,7 +212,7 @@ namespace PrideNor
         public void Dispose()
         {
             GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }
