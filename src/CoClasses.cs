@@ -5,7 +5,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("40F83B96-7CD4-42BE-8DFD-1460E3E5A53C")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICCxEQBandEnumeratorEvents\0\0")]
     public class CCxEQBandEnumeratorClass : ICCxEQBandEnumerator, CCxEQBandEnumerator, _ICCxEQBandEnumeratorEvents_Event, global::System.Collections.IEnumerable {
@@ -13,16 +13,16 @@ namespace PrideNor {
         /// <summary>
         /// Each coclass here is ComImport with a Guid, so the Guid is its class ID and creating one
         /// goes through COM activation. Activation throws a COMException when that class is not
-        /// registered. TypeLibType 2 is FCanCreate. Dispatch ID -4 is the standard DISPID_NEWENUM,
+        /// registered. Dispatch ID -4 is the standard DISPID_NEWENUM,
         /// which lets foreach reach the COM enumerator. The custom marshaler wraps the returned
         /// IEnumVARIANT as an IEnumerator. Its assembly name must match exactly, or loading fails
-        /// at the first call. TypeLibFunc 1 is FRestricted.
+        /// at the first call.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();}
     
     /// <summary>
@@ -30,7 +30,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("041CC268-AEA1-4FC8-9E2C-6D038E01C8A1")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICCxHDAudioChannelVolumeEvents\0\0")]
     public class CCxHDAudioChannelVolumeClass : ICCxHDAudioChannelVolume, CCxHDAudioChannelVolume, _ICCxHDAudioChannelVolumeEvents_Event {
@@ -47,7 +47,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("B21DBC11-B212-45B6-B651-4F5DD127E8B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioChannelEvents\0\0")]
     public class CxHDAudioChannelClass : ICxHDAudioChannel, CxHDAudioChannel, _ICxHDAudioChannelEvents_Event {
@@ -60,7 +60,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("C1576EB0-68E3-4BA9-A114-9DC94D56C0E7")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioChannelEnumeratorEvents\0\0")]
     public class CxHDAudioChannelEnumeratorClass : ICxHDAudioChannelEnumerator, CxHDAudioChannelEnumerator, _ICxHDAudioChannelEnumeratorEvents_Event, global::System.Collections.IEnumerable {
@@ -73,7 +73,7 @@ namespace PrideNor {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();}
     
     /// <summary>
@@ -81,7 +81,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("DED519B4-0A45-4F57-B102-76E38D0BEF99")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioConfigEvents\0\0")]
     public class CxHDAudioConfigClass : ICxHDAudioConfig, CxHDAudioConfig, _ICxHDAudioConfigEvents_Event {
@@ -96,7 +96,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("E217132B-CF0B-4ACD-8797-1D8DB77995AD")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioEndPointEnumeratorEvents\0\0")]
     public class CxHDAudioEndPointEnumeratorClass : ICxHDAudioEndPointEnumerator, CxHDAudioEndPointEnumerator, _ICxHDAudioEndPointEnumeratorEvents_Event, global::System.Collections.IEnumerable {
@@ -108,7 +108,7 @@ namespace PrideNor {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
         /// <summary>
         /// Refresh is a separate call from GetEnumerator. Nothing here shows enumeration calling it
@@ -124,7 +124,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("3818D9E8-EF72-41DC-B596-257F7BCC1BC7")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioEqualizerEvents\0\0")]
     public class CxHDAudioEqualizerClass : ICxHDAudioEqualizer, CxHDAudioEqualizer, _ICxHDAudioEqualizerEvents_Event {
@@ -151,7 +151,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("E0E52BFA-A8FB-4420-89FB-028994A1349C")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioFactoryEvents\0\0")]
     public class CxHDAudioFactoryClass : ICxHDAudioFactory, CxHDAudioFactory, _ICxHDAudioFactoryEvents_Event {
@@ -198,7 +198,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A92D8384-BCC6-4103-BFC8-EA636DE4FFB7")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioFeaturesEnumeratorEvents\0\0")]
     public class CxHDAudioFeaturesEnumeratorClass : ICxHDAudioFeaturesEnumerator, CxHDAudioFeaturesEnumerator, _ICxHDAudioFeaturesEnumeratorEvents_Event, global::System.Collections.IEnumerable {
@@ -210,7 +210,7 @@ namespace PrideNor {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();}
     
     /// <summary>
@@ -218,7 +218,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A4F6AA69-7AD1-4F07-9E00-19767FF723CF")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioJackConfigEvents\0\0")]
     public class CxHDAudioJackConfigClass : ICxHDAudioJackConfig, CxHDAudioJackConfig, _ICxHDAudioJackConfigEvents_Event {
@@ -236,7 +236,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A6267CBF-B3B8-4D87-83AE-51EA522DA0F0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioJackConfigEnumeratorEvents\0\0")]
     public class CxHDAudioJackConfigEnumeratorClass : ICxHDAudioJackConfigEnumerator, CxHDAudioJackConfigEnumerator, _ICxHDAudioJackConfigEnumeratorEvents_Event, global::System.Collections.IEnumerable {
@@ -248,7 +248,7 @@ namespace PrideNor {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();}
     
     /// <summary>
@@ -256,7 +256,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("5A84A1DC-74FA-4A18-A253-8151F46AC12A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioMediaPlayerEvents\0\0")]
     public class CxHDAudioMediaPlayerClass : ICxHDAudioMediaPlayer, CxHDAudioMediaPlayer, _ICxHDAudioMediaPlayerEvents_Event {
@@ -278,7 +278,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("5F7BAE44-7B43-440C-8B6B-38F5517C850A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioPeakValuesEvents\0\0")]
     public class CxHDAudioPeakValuesClass : ICxHDAudioPeakValues, CxHDAudioPeakValues, _ICxHDAudioPeakValuesEvents_Event {
@@ -293,7 +293,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("5554BA51-4BAE-4511-B155-A88CD1D23E27")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioVoiceEffectsEvents\0\0")]
     public class CxHDAudioVoiceEffectsClass : ICxHDAudioVoiceEffects, CxHDAudioVoiceEffects, _ICxHDAudioVoiceEffectsEvents_Event {
@@ -306,7 +306,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("7964BBD2-2F43-4081-A3B4-E67C9009EFFE")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PrideNor._ICxHDAudioVolumeEvents\0\0")]
     public class CxHDMasterVolumeControlClass : ICxHDMasterVolumeControl, CxHDMasterVolumeControl, _ICxHDAudioVolumeEvents_Event {
@@ -329,7 +329,7 @@ namespace PrideNor {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("41F44CAE-248C-4367-B7D6-864DBD631A20")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CxHDVolumeControlClass : ICxHDVolumeControl, CxHDVolumeControl {
         

@@ -25,22 +25,22 @@ namespace PrideNor
         IsSupportedWithoutData = 0002,
     }
     /// <summary>
-    /// Type library flags 4288 combine dual, dispatchable and non-extensible, so early-bound calls
+    /// These interfaces are dual, dispatchable and non-extensible, so early-bound calls
     /// go through the vtable in the order members are declared here. Inserting or reordering
     /// members shifts the slot every later call lands on.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FA498690-2E46-4FEF-8E8F-4688719BA829"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FA498690-2E46-4FEF-8E8F-4688719BA829"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICCxEQBandEnumerator : System.Collections.IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard new-enum member. The custom marshaler turns the IEnumVARIANT
         /// the driver returns into an IEnumerator, so foreach works directly on this interface.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E6BAC049-4057-49ED-89D7-952160D48910"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E6BAC049-4057-49ED-89D7-952160D48910"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICCxHDAudioChannelVolume
     {
         /// <summary>
@@ -54,7 +54,7 @@ namespace PrideNor
     /// ComConversionLoss marks an interface where some signature detail from the type library could
     /// not be expressed in managed metadata. Calls rely on the vtable order declared here.
     /// </summary>
-    [System.Runtime.InteropServices.ComConversionLoss, System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E5A89623-48CD-48DF-8779-D9D3F23DCBFD"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComConversionLoss, System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E5A89623-48CD-48DF-8779-D9D3F23DCBFD"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioChannel
     {
         /// <summary>
@@ -64,14 +64,14 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000006), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         CxSpectrumDataState RefreshPeakValues();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2BDDFB19-8740-42B7-ABDA-5C05540ABF3F"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2BDDFB19-8740-42B7-ABDA-5C05540ABF3F"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioChannelEnumerator : System.Collections.IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("76216469-4D8A-426C-9693-4745F55268D9"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("76216469-4D8A-426C-9693-4745F55268D9"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioConfig
     {
         [System.Runtime.InteropServices.DispId(0x0000000F), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -83,10 +83,10 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000010), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short get_SAIISmartAudioSettingsBit([System.Runtime.InteropServices.In] uint bit);
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("98E8F696-82A1-4116-8E0F-2B8364FAE015"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("98E8F696-82A1-4116-8E0F-2B8364FAE015"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioEndPointEnumerator : System.Collections.IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>
@@ -96,7 +96,7 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Refresh();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioEqualizer
     {
         /// <summary>
@@ -128,7 +128,7 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000012), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         PrideNor.DriverInformation IsPhantomBassAvailable();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DED01117-5E51-41C8-8162-80F81C32E7AF"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DED01117-5E51-41C8-8162-80F81C32E7AF"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioFactory
     {
         [System.Runtime.InteropServices.DispId(0x00000008), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -167,14 +167,14 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000019), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsDolbyAppExisted();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CB8665B2-1655-4004-BCA7-F9D54889A163"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CB8665B2-1655-4004-BCA7-F9D54889A163"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioFeaturesEnumerator : System.Collections.IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("EF4BBBC7-0139-40F7-B1CF-51B1942CAB1E"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("EF4BBBC7-0139-40F7-B1CF-51B1942CAB1E"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioJackConfig
     {
         /// <summary>
@@ -185,14 +185,14 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000005), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName]
         void set_SetJackType([System.Runtime.InteropServices.In] CxIOJackType newVal, [System.Runtime.InteropServices.In] bool p1);
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("85CAB6F2-F39F-4DB6-B00E-188E7C2551CB"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("85CAB6F2-F39F-4DB6-B00E-188E7C2551CB"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioJackConfigEnumerator : System.Collections.IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short)0x01)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("12CC4AEA-1EA5-42CD-9154-271470856C12"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("12CC4AEA-1EA5-42CD-9154-271470856C12"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioMediaPlayer
     {
         /// <summary>
@@ -210,7 +210,7 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000003), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PlayMediaFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string endPointID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bestPlaySound);
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C37F217D-EF0A-4C59-9C13-111808981313"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C37F217D-EF0A-4C59-9C13-111808981313"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioPeakValues
     {
         /// <summary>
@@ -225,13 +225,13 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x00000002), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         double GetPeakValueEx([System.Runtime.InteropServices.In] PrideNor.PeakValueChannel PeakValueChannel, [System.Runtime.InteropServices.In] PrideNor.CxHDAudioPeakFrequencies peakFrequency);
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CCFA7916-0CCC-498D-B473-FE14D10BF657"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CCFA7916-0CCC-498D-B473-FE14D10BF657"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDAudioVoiceEffects
     {
         [System.Runtime.InteropServices.DispId(0x00000005), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void TurnOFFAllEffects();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9DB0FC8-5C15-4BC9-9B15-D72809CF7C99"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9DB0FC8-5C15-4BC9-9B15-D72809CF7C99"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDMasterVolumeControl
     {
         [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -245,7 +245,7 @@ namespace PrideNor
         [System.Runtime.InteropServices.DispId(0x0000000C), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         CxSpectrumDataState RefreshPeakValues();
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("782ADAFC-C77D-45E6-A803-9658D8779A90"), System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("782ADAFC-C77D-45E6-A803-9658D8779A90"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICxHDVolumeControl
     {
         [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -271,11 +271,11 @@ namespace PrideNor
         AllChannels = 0003,
     }
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface. The driver calls sink methods by DispId,
+    /// InterfaceIsIDispatch makes this a pure dispinterface. The driver calls sink methods by DispId,
     /// not by position, so the ids must stay as they are while the declaration order does not
     /// matter.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E086AB0C-9210-4D9F-9BF3-1C0C51915883"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E086AB0C-9210-4D9F-9BF3-1C0C51915883"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioEndPointEnumeratorEvents
     {
         /// <summary>
@@ -303,7 +303,7 @@ namespace PrideNor
     /// This is the factory's outgoing event dispinterface. Each method is dispatched by its DispId
     /// from 1 to 9.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("291AD1FA-7CD4-4A55-864F-709B6AF98BE2"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("291AD1FA-7CD4-4A55-864F-709B6AF98BE2"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioFactoryEvents
     {
         /// <summary>
@@ -353,7 +353,7 @@ namespace PrideNor
     public delegate void _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler();
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("4A256AD9-9841-4A30-A8D8-2E0195C7F353"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("4A256AD9-9841-4A30-A8D8-2E0195C7F353"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioVolumeEvents
     {
         /// <summary>
@@ -377,7 +377,7 @@ namespace PrideNor
     /// This has the same shape and DispIds as _ICxHDAudioVolumeEvents but a separate GUID, so a
     /// sink has to be connected to each source on its own.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F06050C5-13F1-49F6-ABF6-B95D57774238"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F06050C5-13F1-49F6-ABF6-B95D57774238"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDMasterVolumeControlEvents
     {
         [System.Runtime.InteropServices.DispId(0x00000001), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -389,115 +389,115 @@ namespace PrideNor
     /// The source dispinterfaces that the driver calls back on. Declared empty: their sinks forward no
     /// notification, so a sink implements no method of them.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8E9C05DD-5EEC-4A5C-8B36-B110DCA0564F"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8E9C05DD-5EEC-4A5C-8B36-B110DCA0564F"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICCxEQBandEnumeratorEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("81C231C4-E7F6-401D-AC41-A211CAC3C2F7"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("81C231C4-E7F6-401D-AC41-A211CAC3C2F7"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICCxHDAudioChannelVolumeEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D3478530-8D27-4804-A8D1-24E0E03EEA04"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D3478530-8D27-4804-A8D1-24E0E03EEA04"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICHDAudioSPDIFEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("222E2168-E298-4C05-9072-A161201CFB4D"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("222E2168-E298-4C05-9072-A161201CFB4D"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxEQBandEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7442FC0D-F853-4F58-8CF0-F3869BE94470"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7442FC0D-F853-4F58-8CF0-F3869BE94470"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioAudioINEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0B13535D-95CF-41A7-B17F-0494619B0069"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0B13535D-95CF-41A7-B17F-0494619B0069"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioAudioOutEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CD2C9F79-7B0B-48F9-AF11-22F5001B6D19"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CD2C9F79-7B0B-48F9-AF11-22F5001B6D19"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioAuxEndPointsEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AC33E57E-1365-4275-AAC1-E4194FF0EB50"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AC33E57E-1365-4275-AAC1-E4194FF0EB50"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioChannelEnumeratorEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("41BF2626-1634-48E7-A530-60E5520DBDEA"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("41BF2626-1634-48E7-A530-60E5520DBDEA"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioChannelEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("6F9FC739-C11F-4C3E-A730-6247259CF94E"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("6F9FC739-C11F-4C3E-A730-6247259CF94E"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioConfigEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C0F8B3CB-4768-4A15-98FD-40B308ADA6CD"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C0F8B3CB-4768-4A15-98FD-40B308ADA6CD"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioDirectorEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7F9615A0-2612-444A-A97A-B811F545C044"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7F9615A0-2612-444A-A97A-B811F545C044"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioDirectorSchemeEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3EA877C6-A9F2-4375-96A4-CD9E4826B4DD"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3EA877C6-A9F2-4375-96A4-CD9E4826B4DD"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioEffectsEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B44ECCCF-606C-4A33-9B19-9705E3EFFB79"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B44ECCCF-606C-4A33-9B19-9705E3EFFB79"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioEndPointEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8CFDD463-9985-42BD-8782-D446EF9D19DA"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8CFDD463-9985-42BD-8782-D446EF9D19DA"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioEqualizerEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("73864FCB-9967-4987-AEAC-0A5A85218E22"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("73864FCB-9967-4987-AEAC-0A5A85218E22"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioFeaturesEnumeratorEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("41D7339C-19E3-4404-BFF0-5F823F5B6046"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("41D7339C-19E3-4404-BFF0-5F823F5B6046"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioHDMIEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B81CB8AA-4D3F-45E7-85D6-A577A4568BD1"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B81CB8AA-4D3F-45E7-85D6-A577A4568BD1"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioHeadphoneDeviceEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CBC98698-8BFC-4126-A491-7324EAE74CD1"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("CBC98698-8BFC-4126-A491-7324EAE74CD1"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioJackConfigEnumeratorEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C9E177FB-035C-4728-8394-6497ECE4A8D2"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C9E177FB-035C-4728-8394-6497ECE4A8D2"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioJackConfigEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F927DE3F-81E6-479D-B258-AF29A9655C39"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F927DE3F-81E6-479D-B258-AF29A9655C39"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioKaraokeEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B93FF9FF-2307-4F6F-8403-1C181C7A903D"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B93FF9FF-2307-4F6F-8403-1C181C7A903D"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioMediaPlayerEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9664909-81DB-4F4C-9AF3-A61939113C72"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F9664909-81DB-4F4C-9AF3-A61939113C72"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioMicrophoneDeviceEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("299A7ECE-F4A0-4065-9D36-A92802B578F6"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("299A7ECE-F4A0-4065-9D36-A92802B578F6"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioPeakValuesEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("BF5E4275-7E23-4A42-8305-6FBEA11FBA89"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("BF5E4275-7E23-4A42-8305-6FBEA11FBA89"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioSDIFInputDeviceEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0F3D6B5C-29AA-42CE-9352-7AA14F367601"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0F3D6B5C-29AA-42CE-9352-7AA14F367601"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioSpeakerDeviceEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B32F0A3B-CD4F-4B9D-808D-7D460713871C"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B32F0A3B-CD4F-4B9D-808D-7D460713871C"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDAudioVoiceEffectsEvents
     {
     }
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3F14EB4D-B051-4118-979A-DBE87A6BDBF7"), System.Runtime.InteropServices.InterfaceType((short)0x0002), System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3F14EB4D-B051-4118-979A-DBE87A6BDBF7"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICxHDThirdPartyAppEnumEvents
     {
     }
