@@ -47,11 +47,11 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioChannelEnumeratorEvents_EventProvider(object a) {
+        public _ICxHDAudioChannelEnumeratorEvents_EventProvider(object container) {
             // The cast throws InvalidCastException when the object is not an
             // IConnectionPointContainer. The constructor only stores the container and looks up no
             // connection point; that waits for Init.
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -91,8 +91,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxEQBandEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxEQBandEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -129,8 +129,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioEndPointEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioEndPointEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -166,8 +166,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioEqualizerEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioEqualizerEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -203,8 +203,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioHDMIEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioHDMIEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -241,8 +241,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioVoiceEffectsEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioVoiceEffectsEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -279,8 +279,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDThirdPartyAppEnumEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDThirdPartyAppEnumEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -316,8 +316,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioDirectorSchemeEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioDirectorSchemeEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -354,8 +354,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICCxEQBandEnumeratorEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICCxEQBandEnumeratorEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -391,8 +391,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICHDAudioSPDIFEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICHDAudioSPDIFEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -429,8 +429,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioSDIFInputDeviceEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioSDIFInputDeviceEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -467,8 +467,8 @@ namespace PrideNor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public _ICxHDAudioJackConfigEvents_EventProvider(object a) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICxHDAudioJackConfigEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
         public void Dispose() {
@@ -513,12 +513,9 @@ namespace PrideNor {
         /// With no handler assigned, the event is dropped and the call returns normally. A driver
         /// notification therefore never fails just because nothing subscribed.
         /// </summary>
-        public void OnDriverUnload(double a) {
+        public void OnDriverUnload(double newValue) {
             if ((this.m_OnDriverUnloadDelegate != null)) {
-                this.m_OnDriverUnloadDelegate(a);
-            }
-            else {
-                return;
+                this.m_OnDriverUnloadDelegate(newValue);
             }
         }
         
@@ -526,12 +523,9 @@ namespace PrideNor {
         /// Both arguments are passed to the handler unchanged; the sink checks no range or status
         /// values.
         /// </summary>
-        public void OnPortChanged(int a, PrideNor.CxJackPluginStatus b) {
+        public void OnPortChanged(int port, PrideNor.CxJackPluginStatus newStatus) {
             if ((this.m_OnPortChangedDelegate != null)) {
-                this.m_OnPortChangedDelegate(a, b);
-            }
-            else {
-                return;
+                this.m_OnPortChangedDelegate(port, newStatus);
             }
         }
         
@@ -539,12 +533,9 @@ namespace PrideNor {
         /// The status value goes to the handler unchanged. When no handler is set, the call returns
         /// without effect.
         /// </summary>
-        public void OnHeadphoneStatusChanged(PrideNor.CxJackPluginStatus a) {
+        public void OnHeadphoneStatusChanged(PrideNor.CxJackPluginStatus newStatus) {
             if ((this.m_OnHeadphoneStatusChangedDelegate != null)) {
-                this.m_OnHeadphoneStatusChangedDelegate(a);
-            }
-            else {
-                return;
+                this.m_OnHeadphoneStatusChangedDelegate(newStatus);
             }
         }
         
@@ -556,21 +547,15 @@ namespace PrideNor {
             if ((this.m_OnUninstallCloseDelegate != null)) {
                 this.m_OnUninstallCloseDelegate();
             }
-            else {
-                return;
-            }
         }
         
         /// <summary>
         /// The arguments are forwarded as received, with the same null-handler rule as the other
         /// events.
         /// </summary>
-        public void OnDeviceChanged(PrideNor.CxWindowsDeviceChange a, int b) {
+        public void OnDeviceChanged(PrideNor.CxWindowsDeviceChange newChange, int line) {
             if ((this.m_OnDeviceChangedDelegate != null)) {
-                this.m_OnDeviceChangedDelegate(a, b);
-            }
-            else {
-                return;
+                this.m_OnDeviceChangedDelegate(newChange, line);
             }
         }
         
@@ -578,12 +563,9 @@ namespace PrideNor {
         /// The power state value is forwarded unchanged. When no handler is set, the call returns
         /// without effect.
         /// </summary>
-        public void OnPowerManagementStateChanged(PrideNor.CxPowerManagementState a) {
+        public void OnPowerManagementStateChanged(PrideNor.CxPowerManagementState newPowerState) {
             if ((this.m_OnPowerManagementStateChangedDelegate != null)) {
-                this.m_OnPowerManagementStateChangedDelegate(a);
-            }
-            else {
-                return;
+                this.m_OnPowerManagementStateChangedDelegate(newPowerState);
             }
         }
         
@@ -595,21 +577,15 @@ namespace PrideNor {
             if ((this.m_OnSessionSwitchDelegate != null)) {
                 this.m_OnSessionSwitchDelegate();
             }
-            else {
-                return;
-            }
         }
         
         /// <summary>
         /// The mode value is forwarded unchanged. When no handler is set, the call returns without
         /// effect.
         /// </summary>
-        public void OnModeChanged(PrideNor.CxOneKeyMode a) {
+        public void OnModeChanged(PrideNor.CxOneKeyMode newMode) {
             if ((this.m_OnModeChangedDelegate != null)) {
-                this.m_OnModeChangedDelegate(a);
-            }
-            else {
-                return;
+                this.m_OnModeChangedDelegate(newMode);
             }
         }
         
@@ -620,9 +596,6 @@ namespace PrideNor {
         public void OnTaskbarCreated() {
             if ((this.m_OnTaskbarCreatedDelegate != null)) {
                 this.m_OnTaskbarCreatedDelegate();
-            }
-            else {
-                return;
             }
         }
         

@@ -23,35 +23,35 @@ namespace PrideNor
         //     Processes an event originating from the event source.
         //
         // Parameters:
-        //   a:
+        //   newValue:
         //     New volume value.
         //
-        //   b:
+        //   context:
         //     Text passed along by the source.
-        public void OnVolumeChanged(double a, string b)
+        public void OnVolumeChanged(double newValue, string context)
         {
             // Each helper carries only the delegate it was advised for, and the other one stays
             // null. The source calls every advised sink, so this check makes a helper ignore
             // events meant for other subscribers.
             if (m_OnVolumeChangedDelegate != null)
-                m_OnVolumeChangedDelegate(a, b);
+                m_OnVolumeChangedDelegate(newValue, context);
         }
 
         // Summary:
         //     Processes an event originating from the event source.
         //
         // Parameters:
-        //   a:
+        //   bValue:
         //     New mute state.
         //
-        //   b:
+        //   context:
         //     Text passed along by the source.
-        public void OnMuted(int a, string b)
+        public void OnMuted(int bValue, string context)
         {
             // Null whenever this helper was advised for OnVolumeChanged; the mute event is then
             // dropped here.
             if (m_OnMutedDelegate != null)
-                m_OnMutedDelegate(a, b);
+                m_OnMutedDelegate(bValue, context);
         }
 
         // Summary:
