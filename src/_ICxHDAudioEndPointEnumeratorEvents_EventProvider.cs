@@ -57,9 +57,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnDefaultDeviceChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -89,7 +87,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnDefaultDeviceChangedDelegate != null && s.m_OnDefaultDeviceChangedDelegate.Equals(h) != false)
+						if (s.m_OnDefaultDeviceChangedDelegate != null && s.m_OnDefaultDeviceChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -129,9 +127,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnDeviceStateChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -160,7 +156,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioEndPointEnumeratorEvents_SinkHelper s = (_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnDeviceStateChangedDelegate != null && s.m_OnDeviceStateChangedDelegate.Equals(h) != false)
+						if (s.m_OnDeviceStateChangedDelegate != null && s.m_OnDeviceStateChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);

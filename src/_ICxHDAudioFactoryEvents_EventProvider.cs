@@ -75,11 +75,9 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
 				// Advise runs before the sink is listed. If it throws, the list stays unchanged,
 				// so remove_ never tries to Unadvise a cookie that was never issued.
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				// Only this event's delegate is set on the sink. Its other delegate fields stay
 				// null, so remove_ for another event skips this sink.
 				s.m_OnDriverUnloadDelegate = h;
@@ -113,7 +111,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnDriverUnloadDelegate != null && s.m_OnDriverUnloadDelegate.Equals(h) != false)
+						if (s.m_OnDriverUnloadDelegate != null && s.m_OnDriverUnloadDelegate.Equals(h))
 						{
 							// The sink leaves the list before Unadvise. If Unadvise throws, the
 							// list no longer holds that cookie.
@@ -163,9 +161,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnPortChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -194,7 +190,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnPortChangedDelegate != null && s.m_OnPortChangedDelegate.Equals(h) != false)
+						if (s.m_OnPortChangedDelegate != null && s.m_OnPortChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -234,9 +230,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnHeadphoneStatusChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -265,7 +259,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnHeadphoneStatusChangedDelegate != null && s.m_OnHeadphoneStatusChangedDelegate.Equals(h) != false)
+						if (s.m_OnHeadphoneStatusChangedDelegate != null && s.m_OnHeadphoneStatusChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -305,9 +299,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnUninstallCloseDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -336,7 +328,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnUninstallCloseDelegate != null && s.m_OnUninstallCloseDelegate.Equals(h) != false)
+						if (s.m_OnUninstallCloseDelegate != null && s.m_OnUninstallCloseDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -376,9 +368,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnDeviceChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -407,7 +397,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnDeviceChangedDelegate != null && s.m_OnDeviceChangedDelegate.Equals(h) != false)
+						if (s.m_OnDeviceChangedDelegate != null && s.m_OnDeviceChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -447,9 +437,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnPowerManagementStateChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -478,7 +466,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnPowerManagementStateChangedDelegate != null && s.m_OnPowerManagementStateChangedDelegate.Equals(h) != false)
+						if (s.m_OnPowerManagementStateChangedDelegate != null && s.m_OnPowerManagementStateChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -518,9 +506,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnSessionSwitchDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -549,7 +535,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnSessionSwitchDelegate != null && s.m_OnSessionSwitchDelegate.Equals(h) != false)
+						if (s.m_OnSessionSwitchDelegate != null && s.m_OnSessionSwitchDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -589,9 +575,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnModeChangedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -620,7 +604,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnModeChangedDelegate != null && s.m_OnModeChangedDelegate.Equals(h) != false)
+						if (s.m_OnModeChangedDelegate != null && s.m_OnModeChangedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -660,9 +644,7 @@ namespace PrideNor
 					Init();
 				}
 				_ICxHDAudioFactoryEvents_SinkHelper s = new _ICxHDAudioFactoryEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(s, out dwCookie);
-				s.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(s, out s.m_dwCookie);
 				s.m_OnTaskbarCreatedDelegate = h;
 				m_aEventSinkHelpers.Add(s);
 			}
@@ -691,7 +673,7 @@ namespace PrideNor
 					while (true)
 					{
 						_ICxHDAudioFactoryEvents_SinkHelper s = (_ICxHDAudioFactoryEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (s.m_OnTaskbarCreatedDelegate != null && s.m_OnTaskbarCreatedDelegate.Equals(h) != false)
+						if (s.m_OnTaskbarCreatedDelegate != null && s.m_OnTaskbarCreatedDelegate.Equals(h))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(s.m_dwCookie);

@@ -53,15 +53,13 @@ namespace PrideNor
                     // Each handler gets its own sink and its own Advise. Adding the same handler
                     // twice makes two connections, and each one must be removed separately.
                     PrideNor._ICxHDAudioVolumeEvents_SinkHelper vSinkHelper = new PrideNor._ICxHDAudioVolumeEvents_SinkHelper();
-                    int vCookie = 0;
-                    m_ConnectionPoint.Advise((object)vSinkHelper, out vCookie);
+                    m_ConnectionPoint.Advise(vSinkHelper, out vSinkHelper.m_dwCookie);
                     // The delegate is set only after Advise returns. An event fired in between
                     // reaches a helper whose handler is still null, and it is dropped.
-                    vSinkHelper.m_dwCookie = vCookie;
                     vSinkHelper.m_OnVolumeChangedDelegate = value;
                     // Recorded only after Advise succeeds, so a failed Advise leaves the list
                     // unchanged.
-                    m_aEventSinkHelpers.Add((object)vSinkHelper);
+                    m_aEventSinkHelpers.Add(vSinkHelper);
                 }
                 finally {
                     Monitor.Exit(this);
@@ -94,7 +92,7 @@ namespace PrideNor
                                 // and both fields are nulled, so the next add calls Init again.
                                 if (c == 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -122,11 +120,9 @@ namespace PrideNor
                     if (m_ConnectionPoint == null)
                         Init();
                     PrideNor._ICxHDAudioVolumeEvents_SinkHelper vSinkHelper = new PrideNor._ICxHDAudioVolumeEvents_SinkHelper();
-                    int vCookie = 0;
-                    m_ConnectionPoint.Advise((object)vSinkHelper, out vCookie);
-                    vSinkHelper.m_dwCookie = vCookie;
+                    m_ConnectionPoint.Advise(vSinkHelper, out vSinkHelper.m_dwCookie);
                     vSinkHelper.m_OnMutedDelegate = value;
-                    m_aEventSinkHelpers.Add((object)vSinkHelper);
+                    m_aEventSinkHelpers.Add(vSinkHelper);
                 }
                 finally {
                     Monitor.Exit(this);
@@ -152,7 +148,7 @@ namespace PrideNor
                                 m_ConnectionPoint.Unadvise(vSinkHelper.m_dwCookie);
                                 if (c == 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
