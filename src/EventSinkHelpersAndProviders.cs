@@ -514,7 +514,7 @@ namespace PrideNor {
         /// notification therefore never fails just because nothing subscribed.
         /// </summary>
         public void OnDriverUnload(double newValue) {
-            if ((this.m_OnDriverUnloadDelegate != null)) {
+            if (this.m_OnDriverUnloadDelegate != null) {
                 this.m_OnDriverUnloadDelegate(newValue);
             }
         }
@@ -524,7 +524,7 @@ namespace PrideNor {
         /// values.
         /// </summary>
         public void OnPortChanged(int port, PrideNor.CxJackPluginStatus newStatus) {
-            if ((this.m_OnPortChangedDelegate != null)) {
+            if (this.m_OnPortChangedDelegate != null) {
                 this.m_OnPortChangedDelegate(port, newStatus);
             }
         }
@@ -534,7 +534,7 @@ namespace PrideNor {
         /// without effect.
         /// </summary>
         public void OnHeadphoneStatusChanged(PrideNor.CxJackPluginStatus newStatus) {
-            if ((this.m_OnHeadphoneStatusChangedDelegate != null)) {
+            if (this.m_OnHeadphoneStatusChangedDelegate != null) {
                 this.m_OnHeadphoneStatusChangedDelegate(newStatus);
             }
         }
@@ -544,7 +544,7 @@ namespace PrideNor {
         /// otherwise it returns.
         /// </summary>
         public void OnUninstallClose() {
-            if ((this.m_OnUninstallCloseDelegate != null)) {
+            if (this.m_OnUninstallCloseDelegate != null) {
                 this.m_OnUninstallCloseDelegate();
             }
         }
@@ -554,7 +554,7 @@ namespace PrideNor {
         /// events.
         /// </summary>
         public void OnDeviceChanged(PrideNor.CxWindowsDeviceChange newChange, int line) {
-            if ((this.m_OnDeviceChangedDelegate != null)) {
+            if (this.m_OnDeviceChangedDelegate != null) {
                 this.m_OnDeviceChangedDelegate(newChange, line);
             }
         }
@@ -564,7 +564,7 @@ namespace PrideNor {
         /// without effect.
         /// </summary>
         public void OnPowerManagementStateChanged(PrideNor.CxPowerManagementState newPowerState) {
-            if ((this.m_OnPowerManagementStateChangedDelegate != null)) {
+            if (this.m_OnPowerManagementStateChangedDelegate != null) {
                 this.m_OnPowerManagementStateChangedDelegate(newPowerState);
             }
         }
@@ -574,7 +574,7 @@ namespace PrideNor {
         /// OnUninstallClose.
         /// </summary>
         public void OnSessionSwitch() {
-            if ((this.m_OnSessionSwitchDelegate != null)) {
+            if (this.m_OnSessionSwitchDelegate != null) {
                 this.m_OnSessionSwitchDelegate();
             }
         }
@@ -584,7 +584,7 @@ namespace PrideNor {
         /// effect.
         /// </summary>
         public void OnModeChanged(PrideNor.CxOneKeyMode newMode) {
-            if ((this.m_OnModeChangedDelegate != null)) {
+            if (this.m_OnModeChangedDelegate != null) {
                 this.m_OnModeChangedDelegate(newMode);
             }
         }
@@ -594,7 +594,7 @@ namespace PrideNor {
         /// OnUninstallClose.
         /// </summary>
         public void OnTaskbarCreated() {
-            if ((this.m_OnTaskbarCreatedDelegate != null)) {
+            if (this.m_OnTaskbarCreatedDelegate != null) {
                 this.m_OnTaskbarCreatedDelegate();
             }
         }

@@ -8,12 +8,12 @@ namespace PrideNor
     public enum CxWindowsDeviceChange
     {
         DEVICEARRIVAL = 0,
-        DEVICEQUERYREMOVE = 0001,
-        DEVICEQUERYREMOVEFAILED = 0002,
-        DEVICEREMOVEPENDING = 0003,
-        DEVICEREMOVECOMPLETE = 0004,
-        DEVICETYPESPECIFIC = 0005,
-        CONFIGCHANGED = 0006,
+        DEVICEQUERYREMOVE = 1,
+        DEVICEQUERYREMOVEFAILED = 2,
+        DEVICEREMOVEPENDING = 3,
+        DEVICEREMOVECOMPLETE = 4,
+        DEVICETYPESPECIFIC = 5,
+        CONFIGCHANGED = 6,
     }
     /// <summary>
     /// The values cross the COM boundary as integers, so they must stay as they are.
@@ -22,7 +22,7 @@ namespace PrideNor
     {
         IsNotSupported = 0,
         IsSupportedWithData = 1,
-        IsSupportedWithoutData = 0002,
+        IsSupportedWithoutData = 2,
     }
     /// <summary>
     /// These interfaces are dual, dispatchable and non-extensible, so early-bound calls
@@ -259,7 +259,7 @@ namespace PrideNor
         StateChanged = 0,
         DeviceAdded = 1,
         DeviceRemoved = 2,
-        PropertyChanged = 0003,
+        PropertyChanged = 3,
     }
     /// <summary>
     /// The values are sent to the driver unchanged, and AllChannels is 3 rather than 2.
@@ -267,8 +267,8 @@ namespace PrideNor
     public enum PeakValueChannel
     {
         Channel1PeakValue = 0,
-        Channel2PeakValue = 0001,
-        AllChannels = 0003,
+        Channel2PeakValue = 1,
+        AllChannels = 3,
     }
     /// <summary>
     /// InterfaceIsIDispatch makes this a pure dispinterface. The driver calls sink methods by DispId,
